@@ -1,0 +1,1952 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Telecom_Generate
+{
+    public partial class Form2 : Form
+    {
+        public Form2(bool @checked, bool checked1)
+        {
+            InitializeComponent();
+            this.@checked = @checked;
+            this.checked1 = checked1;
+        }
+
+        /// <summary>
+        /// The 15-flag constructor chains to the two-flag one, so InitializeComponent runs once
+        /// before the remaining flags are stored.
+        /// </summary>
+        public Form2(bool @checked, bool checked1, bool checked2, bool checked3, bool checked4, bool checked5,
+            bool checked6, bool checked7, bool checked8, bool checked9, bool checked10, bool checked11, bool checked12, bool checked13, bool checked14)
+            : this(@checked, checked1)
+        {
+            this.checked2 = checked2;
+            this.checked3 = checked3;
+            this.checked4 = checked4;
+            this.checked5 = checked5;
+            this.checked6 = checked6;
+            this.checked7 = checked7;
+            this.checked8 = checked8;
+            this.checked9 = checked9;
+            this.checked10 = checked10;
+            this.checked11 = checked11;
+            this.checked12 = checked12;
+            this.checked13 = checked13;
+            this.checked14 = checked14;
+        }
+
+        public bool checked1, @checked, checked2, checked3, checked4, checked5, checked6, checked7, checked8,
+            checked9, checked10, checked11, checked12, checked13, checked14;
+
+        public Form RefToForm1 //form1 ref
+        { get; set; }
+
+        /// <summary>
+        /// Clicking Generate from code builds a layout as soon as the form opens, so the learner
+        /// never sees the blank form with only the Begin image.
+        /// </summary>
+        private void Form2_Load(object sender, EventArgs e) //begin
+        {
+            butBegin.PerformClick();
+        }
+
+        private void butBegin_Click(object sender, EventArgs e) //generating numbers, begins whole process
+        {
+            // When timing is off, the time label and its caption are hidden. timer1 keeps the
+            // Enabled state from the designer, so ticks still update the hidden label.
+            if (checked11) //if the user chose time
+            {
+                // Stop followed by Start restarts the one-minute interval, so the first tick comes
+                // a full minute after Generate rather than partway through an interval that began
+                // when the form opened.
+                timer1.Enabled = true;
+                timer1.Stop();
+                timer1.Start();
+                lblTime.Text = "00 mins";
+            }
+            else //if the user did not select time
+            {
+                lblTime.Visible = false;
+                label3.Visible = false;
+            }
+            // Random.Next excludes its upper bound. rnd2 is 0..254, HQ is 800..3999, Branch A is
+            // 400..1999 and Branch B is 150..999.
+            Random rnd = new Random();
+            int rnd2 = rnd.Next(0, 255);                                    //rnd2 = IP Address
+            int rnd3 = rnd.Next(800, 4000);                                 //rnd3 = Main Office/HQ Hosts
+            int rnd4 = rnd.Next(400, 2000);                                 //rnd4 = Branch A Hosts
+            int rnd5 = rnd.Next(150, 1000);                                 //rnd5 = Branch B Hosts
+
+            // smallest is 3, 4 or 5. Branch B uses subnet smallest - 2, so at least 3 keeps every
+            // subnet index at 1 or more.
+            int smallest = rnd.Next(3, 6);
+
+            int firstSubnet = rnd.Next(0, 150);     //for 2 Tier Type networks
+            int secondSubnet = firstSubnet + 1;     //for 2 Tier
+            int interLAN = firstSubnet + 2;         //for 2 Tier
+            // The Medium preset fixes HQ at 3500 hosts and smallest at 4. This happens before the
+            // loops below, so 3500 still has to be at least Branch A, which it always is.
+            if (checked13)                          //for Medium Preset
+            {
+                rnd3 = 3500;
+                smallest = 4;
+            }
+
+            // Keeps HQ at least as large as Branch A. Branch A never exceeds 1999 and each redraw
+            // is 1000..3999, so the loop always ends.
+            while (rnd3 < rnd4) //if Main Office < Branch A, generate new Main Office Network
+            {
+                rnd3 = rnd.Next(1000, 4000);
+            }
+
+            // Keeps Branch B no larger than Branch A. Branch A is at least 400 and each redraw is
+            // 250..999, so a draw in 250..400 always ends the loop.
+            while (rnd5 > rnd4) //if Branch B > Branch A, generate new Branch B Network
+            {
+                rnd5 = rnd.Next(250, 1000);
+            }
+
+            //checking if CIDR is multiple of 3
+            if (999 <= rnd3 && !(rnd3 > 1024))
+            {
+                rnd3 = rnd3 + 50;
+            }
+
+            // This check runs after the 1024 one. A value raised there reaches at most 1074, so it
+            // can never fall into this band and be raised twice.
+            if (1999 <= rnd3 && !(rnd3 > 2048))
+            {
+                rnd3 = rnd3 + 50;
+            }
+
+            // As with HQ, the larger band is checked first. A value in 999..1024 rises to at most
+            // 1074 and cannot then match 499..512.
+            if (999 <= rnd4 && !(rnd4 > 1024))
+            {
+                rnd4 = rnd4 + 50;
+            }
+
+            if (499 <= rnd4 && !(rnd4 > 512))
+            {
+                rnd4 = rnd4 + 50;
+            }
+
+            // Branch B's higher band is checked first. Its result of 549..562 lies above the
+            // 245..257 band below, so only one of the two raises can apply.
+            if (499 <= rnd5 && !(rnd5 > 512))
+            {
+                rnd5 = rnd5 + 50;
+            }
+
+            // Raises 245..257 to 265..277, which moves the count clear of the 256 boundary.
+            if (245 <= rnd5 && !(rnd5 > 257))
+            {
+                rnd5 = rnd5 + 20;
+            }
+            //---end
+
+            //setting generated numbers to generated network, and calculating needed subnet size
+            int a1 = rnd4 / 3; //
+            int a2 = a1 / 2;   // a's = calculating Branch A subnets
+            int a3 = a2 / 4;   // 
+            // The raises run from the largest band to the smallest. Each raised value lands above
+            // every later, smaller band, so a value is raised at most once. Reordering these
+            // checks would break that.
+            if (499 <= a1 && !(a1 > 512))
+            {
+                a1 = a1 + 50;
+            }
+
+            if (245 <= a1 && !(a1 > 257))
+            {
+                a1 = a1 + 20;
+            }
+
+            // Raises 125..128 by 30 to 155..158, which is still below the 245 band checked
+            // earlier.
+            if (125 <= a1 && !(a1 > 128))
+
+            {
+                a1 = a1 + 30;
+            }
+
+            // Raises 62..64 to 67..69. The gap between this band and the 125 band above means the
+            // result cannot re-enter any band.
+            if (62 <= a1 && !(a1 > 64))
+            {
+                a1 = a1 + 5;
+            }
+
+            // Raises 30..32 to 34..36.
+            if (30 <= a1 && !(a1 > 32))
+            {
+                a1 = a1 + 4;
+            }
+
+            // Raises 14..16 to 17..19.
+            if (14 <= a1 && !(a1 > 16))
+            {
+                a1 = a1 + 3;
+            }
+
+            // Raises 6..8 to 9..11. Values under 6, including 0 from small host counts, are left
+            // as they are.
+            if (6 <= a1 && !(a1 > 8))
+            {
+                a1 = a1 + 3;
+            }
+
+            // The same band-by-band raise as for a1, applied to Vlan 50. The bands run in
+            // descending order for the same reason.
+            if (499 <= a2 && !(a2 > 512))
+            {
+                a2 = a2 + 50;
+            }
+
+            if (245 <= a2 && !(a2 > 257))
+            {
+                a2 = a2 + 20;
+            }
+
+            if (125 <= a2 && !(a2 > 128))
+            {
+                a2 = a2 + 30;
+            }
+
+            if (62 <= a2 && !(a2 > 64))
+            {
+                a2 = a2 + 5;
+            }
+
+            if (30 <= a2 && !(a2 > 32))
+            {
+                a2 = a2 + 4;
+            }
+
+            if (14 <= a2 && !(a2 > 16))
+            {
+                a2 = a2 + 3;
+            }
+
+            if (6 <= a2 && !(a2 > 8))
+            {
+                a2 = a2 + 3;
+            }
+
+            // The same descending raises for Vlan 10, the smallest of the three sizes.
+            if (499 <= a3 && !(a3 > 512))
+            {
+                a3 = a3 + 50;
+            }
+
+            if (245 <= a3 && !(a3 > 257))
+            {
+                a3 = a3 + 20;
+            }
+
+            if (125 <= a3 && !(a3 > 128))
+            {
+                a3 = a3 + 30;
+            }
+
+            if (62 <= a3 && !(a3 > 64))
+            {
+                a3 = a3 + 5;
+            }
+
+            if (30 <= a3 && !(a3 > 32))
+            {
+                a3 = a3 + 4;
+            }
+
+            if (14 <= a3 && !(a3 > 16))
+            {
+                a3 = a3 + 3;
+            }
+
+            if (6 <= a3 && !(a3 > 8))
+            {
+                a3 = a3 + 3;
+            }
+
+            // HQ VLAN sizes use the same hosts/3, /2, /4 split. HQ can reach 3999 hosts, so t1 can
+            // reach 1333, which is why t1 also has a 999..1024 band. For example, 3500 hosts gives
+            // t1 1166, t2 583 and t3 145, and none of these fall in a band.
+            int t1 = rnd3 / 3;  //
+            int t2 = t1 / 2;    // t's = calculating Branch HQ subnets
+            int t3 = t2 / 4;    //
+            // t1 is only checked down to the 125 band. HQ has at least 800 hosts, so t1 is never
+            // below 266 and the smaller bands could never match.
+            if (999 <= t1 && !(t1 > 1024))
+            {
+                t1 = t1 + 50;
+            }
+
+            if (499 <= t1 && !(t1 > 512))
+            {
+                t1 = t1 + 50;
+            }
+
+            if (245 <= t1 && !(t1 > 257))
+            {
+                t1 = t1 + 20;
+            }
+
+            if (125 <= t1 && !(t1 > 128))
+            {
+                t1 = t1 + 30;
+            }
+
+            // t2 is at least 133, but its smaller bands are still listed to match the other VLAN
+            // blocks.
+            if (499 <= t2 && !(t2 > 512))
+            {
+                t2 = t2 + 50;
+            }
+
+            if (245 <= t2 && !(t2 > 257))
+            {
+                t2 = t2 + 20;
+            }
+
+            if (125 <= t2 && !(t2 > 128))
+            {
+                t2 = t2 + 30;
+            }
+
+            if (62 <= t2 && !(t2 > 64))
+            {
+                t2 = t2 + 5;
+            }
+
+            if (30 <= t2 && !(t2 > 32))
+            {
+                t2 = t2 + 4;
+            }
+
+            if (14 <= t2 && !(t2 > 16))
+            {
+                t2 = t2 + 3;
+            }
+
+            if (6 <= t2 && !(t2 > 8))
+            {
+                t2 = t2 + 3;
+            }
+
+            if (499 <= t3 && !(t3 > 512))
+            {
+                t3 = t3 + 50;
+            }
+
+            if (245 <= t3 && !(t3 > 257))
+            {
+                t3 = t3 + 20;
+            }
+
+            if (125 <= t3 && !(t3 > 128))
+            {
+                t3 = t3 + 30;
+            }
+
+            if (62 <= t3 && !(t3 > 64))
+            {
+                t3 = t3 + 5;
+            }
+
+            if (30 <= t3 && !(t3 > 32))
+            {
+                t3 = t3 + 4;
+            }
+
+            if (14 <= t3 && !(t3 > 16))
+            {
+                t3 = t3 + 3;
+            }
+
+            if (6 <= t3 && !(t3 > 8))
+            {
+                t3 = t3 + 3;
+            }
+
+            // Branch B sizes use the same split and the same descending raises as Branch A. Branch
+            // B has at most 999 hosts, so b1 never exceeds 333.
+            int b1 = rnd5 / 3;  //
+            int b2 = b1 / 2;    // b's = calculating Branch B subnets
+            int b3 = b2 / 4;    //
+            if (499 <= b1 && !(b1 > 512))
+            {
+                b1 = b1 + 50;
+            }
+
+            if (245 <= b1 && !(b1 > 257))
+            {
+                b1 = b1 + 20;
+            }
+
+            if (125 <= b1 && !(b1 > 128))
+            {
+                b1 = b1 + 30;
+            }
+
+            if (62 <= b1 && !(b1 > 64))
+            {
+                b1 = b1 + 5;
+            }
+
+            if (30 <= b1 && !(b1 > 32))
+            {
+                b1 = b1 + 4;
+            }
+
+            if (14 <= b1 && !(b1 > 16))
+            {
+                b1 = b1 + 3;
+            }
+
+            if (6 <= b1 && !(b1 > 8))
+            {
+                b1 = b1 + 3;
+            }
+
+            if (499 <= b2 && !(b2 > 512))
+            {
+                b2 = b2 + 50;
+            }
+
+            if (245 <= b2 && !(b2 > 257))
+            {
+                b2 = b2 + 20;
+            }
+
+            if (125 <= b2 && !(b2 > 128))
+            {
+                b2 = b2 + 30;
+            }
+
+            if (62 <= b2 && !(b2 > 64))
+            {
+                b2 = b2 + 5;
+            }
+
+            if (30 <= b2 && !(b2 > 32))
+            {
+                b2 = b2 + 4;
+            }
+
+            if (14 <= b2 && !(b2 > 16))
+            {
+                b2 = b2 + 3;
+            }
+
+            if (6 <= b2 && !(b2 > 8))
+            {
+                b2 = b2 + 3;
+            }
+
+            if (499 <= b3 && !(b3 > 512))
+            {
+                b3 = b3 + 50;
+            }
+
+            if (245 <= b3 && !(b3 > 257))
+            {
+                b3 = b3 + 20;
+            }
+
+            if (125 <= b3 && !(b3 > 128))
+            {
+                b3 = b3 + 30;
+            }
+
+            if (62 <= b3 && !(b3 > 64))
+            {
+                b3 = b3 + 5;
+            }
+
+            if (30 <= b3 && !(b3 > 32))
+            {
+                b3 = b3 + 4;
+            }
+
+            if (14 <= b3 && !(b3 > 16))
+            {
+                b3 = b3 + 3;
+            }
+
+            if (6 <= b3 && !(b3 > 8))
+            {
+                b3 = b3 + 3;
+            }
+
+            // Each value stays 1 if no band below matches. The earlier raises keep every host
+            // count out of the gaps between bands, so in practice a band always matches.
+            int q1 = 1; //
+            int q2 = 1; //q's and u's are checking that the generated network's subnet is correct
+            int q3 = 1; // for multi-tier networks
+            int q4 = 1; //
+            int q5 = 1;
+            int u1 = 1;
+
+            //multi-tier generated network subnet calculations
+            if (16 <= rnd2 && !(rnd2 > 31))
+            {
+                lblNetworkPre.Text = "172.";
+            }
+            else
+            {
+                lblNetworkPre.Text = "10.";
+            }
+
+            // HQ block size in third-octet steps: a /22 spans 4 steps, a /21 spans 8 and a /20
+            // spans 16. The subnet's third octet is block × index. For example, 1500 hosts with
+            // smallest 4 gives HQ at x.32.0/21, Branch A at x.24.0 and Branch B at x.16.0.
+            if (800 <= rnd3 && !(rnd3 > 1019))
+            {
+                q1 = 4 * smallest;
+                q2 = 4 * (smallest - 1);
+                q3 = 4 * (smallest - 2);
+                q4 = 22;
+            }
+            // HQ values 1020..1024 and 2044..2048 fall between these bands. The raises earlier
+            // always move them out, because 999..1024 and 1999..2048 become larger values.
+            if (1025 <= rnd3 && !(rnd3 > 2043))
+            {
+                q1 = 8 * smallest;
+                q2 = 8 * (smallest - 1);
+                q3 = 8 * (smallest - 2);
+                q4 = 21;
+            }
+            // The upper limit of 4001 covers the largest HQ draw of 3999 and the fixed Medium
+            // value of 3500.
+            if (2049 <= rnd3 && !(rnd3 > 4001))
+            {
+                q1 = 16 * smallest;
+                q2 = 16 * (smallest - 1);
+                q3 = 16 * (smallest - 2);
+                q4 = 20;
+            }
+
+            // Branch A prefix. 400..510 needs /23, 512..1019 needs /22 and 1025..2043 needs /21.
+            // The value 511 and the range 1020..1024 cannot occur because the earlier raises move
+            // 499..512 and 999..1024 upward.
+            if (512 <= rnd4 && !(rnd4 > 1019))
+            {
+                q5 = 22;
+            }
+            if (1025 <= rnd4 && !(rnd4 > 2043))
+            {
+                q5 = 21;
+            }
+            if (400 <= rnd4 && !(rnd4 > 510))
+            {
+                q5 = 23;
+            }
+
+            // Branch B prefix. 150..254 needs /24, 256..508 needs /23 and 513..1019 needs /22. The
+            // values 255 and 509..512 cannot occur because 245..257 and 499..512 were raised
+            // earlier.
+            if (256 <= rnd5 && !(rnd5 > 508))
+            {
+                u1 = 23;
+            }
+            if (513 <= rnd5 && !(rnd5 > 1019))
+            {
+                u1 = 22;
+            }
+            if (150 <= rnd5 && !(rnd5 > 254))
+            {
+                u1 = 24;
+            }
+
+            //making labels rewrite with generated numbers
+            label1.Text = "0.";
+            label2.Text = "0";
+            lblCIDR.Text = "/16";
+            lblNetwork.Text = Convert.ToString(rnd2) + ".";
+            // Branch A uses subnet smallest-1, Branch B uses smallest-2 and HQ uses smallest. The
+            // same indexes multiply into q2, q3 and q1, so these texts must change together with
+            // those products.
+            lblBrASub.Text = "Use Subnet " + Convert.ToString(smallest - 1) + " from original";
+            lblBrBSub.Text = "Use Subnet " + Convert.ToString(smallest - 2) + " from original";
+            lblBrHQSub.Text = "Use Subnet " + Convert.ToString(smallest) + " from original";
+            lblBranchHQ.Text = "Total Hosts: " + Convert.ToString(rnd3);
+            lblBranchA.Text = "Total Hosts: " + Convert.ToString(rnd4);
+            lblBranchB.Text = "Total Hosts: " + Convert.ToString(rnd5);
+            // Vlan 10 shows the /4 size, Vlan 30 the /3 size and Vlan 50 the /2 size. Each label
+            // is tied to a specific variable, so relabelling means swapping the variables too.
+            lblAVlan10.Text = "Vlan 10: " + Convert.ToString(a3);
+            lblAVlan30.Text = "Vlan 30: " + Convert.ToString(a1);
+            lblAVlan50.Text = "Vlan 50: " + Convert.ToString(a2);
+            lblBVlan10.Text = "Vlan 10: " + Convert.ToString(b3);
+            lblBVlan30.Text = "Vlan 30: " + Convert.ToString(b1);
+            lblBVlan50.Text = "Vlan 50: " + Convert.ToString(b2);
+            lblHQVlan10.Text = "Vlan 10: " + Convert.ToString(t3);
+            lblHQVlan30.Text = "Vlan 30: " + Convert.ToString(t1);
+            lblHQVlan50.Text = "Vlan 50: " + Convert.ToString(t2);
+
+            // These three network IDs are written first for every mode. The 2-tier blocks below
+            // overwrite them afterwards, so the order of these steps matters.
+            lblBrANet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(q2) +
+                             ".0 /" + Convert.ToString(q5);
+            lblHQNet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(q1) + ".0 /" +
+                            Convert.ToString(q4);
+            lblBrBNet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(q3) + ".0 /" +
+                             Convert.ToString(u1);
+
+            // Generate shows these three overlays again, so each new layout starts with its
+            // network IDs covered until the learner clicks.
+            label16.Visible = true;
+            label17.Visible = true;
+            label18.Visible = true;
+            //---labels rewritten
+
+
+            //labels are hidden for unselected preferences during configuration (ie static = lblx.Visible = false)
+            //Interface
+
+            if (checked3) //static
+            {
+                lblAVlan10.Visible = false;
+                lblAVlan30.Visible = false;
+                lblAVlan50.Visible = false;
+                lblHQVlan10.Visible = false;
+                lblHQVlan30.Visible = false;
+                lblHQVlan50.Visible = false;
+                lblBVlan10.Visible = false;
+                lblBVlan30.Visible = false;
+                lblBVlan50.Visible = false;
+            }
+
+            // With subinterfaces, only two VLANs are drawn per site, so the Vlan 10 label is
+            // hidden at every site.
+            if (checked4) //subif
+            {
+                lblAVlan10.Visible = false;
+                lblBVlan10.Visible = false;
+                lblHQVlan10.Visible = false;
+            }
+
+
+            //setting devices for production (ie defaulting router/switch/vlans to unselected when first created)
+
+            picLeftRouter.Image = Properties.Resources.LR_Static;
+            picCenterRouter.Image = Properties.Resources.Center_Router;
+            picRightRouter.Image = Properties.Resources.RR_Static;
+            picRightSwitch.Image = Properties.Resources.Right_Single_Switch;
+            picMidSwitch.Image = Properties.Resources.Mid_Single_Switch;
+            picLeftSwitch.Image = Properties.Resources.Single_Switch;
+
+            // Each interface flag sets its own VLAN pictures. If more than one flag were set, the
+            // later block would overwrite the earlier one.
+            if (checked3) //static
+            {
+                picLeftVlan.Image = Properties.Resources.No_Vlan;
+                picMidVlan.Image = Properties.Resources.Mid_No_Vlan;
+                picRightVlan.Image = Properties.Resources.Right_No_Vlan;
+            }
+
+            if (checked4) //subif
+            {
+                picLeftVlan.Image = Properties.Resources._2_Vlan;
+                picMidVlan.Image = Properties.Resources.Mid_2_Vlan;
+                picRightVlan.Image = Properties.Resources.Right_2_Vlan;
+            }
+
+            if (checked5) //multiple
+            {
+                picLeftVlan.Image = Properties.Resources._3_Vlan;
+                picMidVlan.Image = Properties.Resources._3_Vlan;
+                picRightVlan.Image = Properties.Resources._3_Vlan;
+            }
+            //---end
+
+            if (checked9 || checked13) //2 tier or trial
+            {
+                lblHQNet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(q1) + ".0 /30";
+                lblBrANet.Text = lblNetworkPre.Text + lblNetwork.Text + "192.0 /" + Convert.ToString(q5);
+                lblBrBNet.Text = lblNetworkPre.Text + lblNetwork.Text + "128.0 /" + Convert.ToString(u1);
+
+                lblBranchHQ.Visible = false;
+                lblHQVlan10.Visible = false;
+                lblHQVlan30.Visible = false;
+                lblHQVlan50.Visible = false;
+                lblBrHQSub.Visible = false;
+                picMidSwitch.Visible = false;
+                picMidVlan.Visible = false;
+
+                picCenterRouter.Image = Properties.Resources.Center_Router_2Tier;
+                label17.Text = "WAN";
+            }
+
+            // 2-tier replaces the addresses set just above with 192.168 networks. firstSubnet is
+            // at most 149, so interLAN is at most 151 and stays a valid octet. This block must run
+            // after the shared 2-tier/trial block, which it overrides.
+            if (checked9) //2 tier
+            {
+                lblBrANet.Text = "192.168." + Convert.ToString(firstSubnet) + ".0 /24";
+                lblBrBNet.Text = "192.168." + Convert.ToString(secondSubnet) + ".0 /24";
+                lblHQNet.Text = "192.168." + Convert.ToString(interLAN) + ".0 /30";
+
+                //interface invisible for 2 tier
+                label16.Visible = false;
+                label18.Visible = false;
+                label17.Visible = false;
+                lblNetworkPre.Visible = false;
+                lblNetwork.Visible = false;
+                label1.Visible = false;
+                lblCIDR.Visible = false;
+                label2.Visible = false;
+                lblBrASub.Visible = false;
+                lblBrBSub.Visible = false;
+                lblBranchA.Visible = false;
+                lblBranchB.Visible = false;
+                lblBVlan10.Visible = false;
+                lblBVlan30.Visible = false;
+                lblBVlan50.Visible = false;
+                lblAVlan10.Visible = false;
+                lblAVlan30.Visible = false;
+                lblAVlan50.Visible = false;
+                //---end
+            }
+        }
+
+        //interface changes every time device clicked while it is configured
+        //first device clicked on will have 2-5 interface viewers ex: a = configurations for leftrouter = press left device first
+
+        //3 tier
+        int a = 2;
+        private void picLeftRouter_Click(object sender, EventArgs e)
+        {
+            // The condition with checked12 is tested first because it adds a fifth ACL step. The
+            // counter wraps at 5 here and at 4 in the plain branch. Each block uses else-if only
+            // within its own pair.
+            if (@checked && checked3 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.Default_Route; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (@checked && checked3)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.Default_Route; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            // The pairs are separate if statements that share one counter. Each matching pair
+            // advances it, so a click steps correctly only when one routing flag and one interface
+            // flag are set.
+            if (@checked && checked4 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.Default_Route; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (@checked && checked4)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.Default_Route; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            if (@checked && checked5 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.Default_Route; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (@checked && checked5)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.Default_Route; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            // The OSPF sequence has the same structure, with OSPF in place of the default route at
+            // step 4.
+            if (checked1 && checked3 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.OSPF; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (checked1 && checked3)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.OSPF; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            if (checked1 && checked4 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.OSPF; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (checked1 && checked4)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.OSPF; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            if (checked1 && checked5 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.OSPF; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (checked1 && checked5)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.OSPF; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            // The EIGRP sequence has the same structure, with EIGRP at step 4.
+            if (checked2 && checked3 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.EIGRP; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (checked2 && checked3)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.EIGRP; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            if (checked2 && checked4 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.EIGRP; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (checked2 && checked4)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.EIGRP; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            if (checked2 && checked5 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.EIGRP; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (checked2 && checked5)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.EIGRP; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            // The RIP sequence has the same structure, with RIP at step 4.
+            if (checked14 && checked3 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.RIP; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (checked14 && checked3)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.RIP; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            if (checked14 && checked4 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.RIP; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (checked14 && checked4)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.RIP; }
+                if (a == 4)
+                { a = 1; }
+            }
+
+            if (checked14 && checked5 && checked12)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.RIP; }
+                if (a == 5)
+                { picLeftRouter.Image = Properties.Resources.ACL; }
+                if (a == 5)
+                { a = 1; }
+            }
+            else if (checked14 && checked5)
+            {
+                a++;
+                if (a == 2)
+                { picLeftRouter.Image = Properties.Resources.LR_Static; }
+                if (a == 3)
+                { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (a == 4)
+                { picLeftRouter.Image = Properties.Resources.RIP; }
+                if (a == 4)
+                { a = 1; }
+            }
+        }
+
+        /// <summary>
+        /// The right router has its own counter and the same cycle rules as the left router. It
+        /// shows RR_Static as its base image.
+        /// </summary>
+        int c = 2;
+        private void picRightRouter_Click(object sender, EventArgs e)
+        {
+            if (@checked && checked3 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.Default_Route; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (@checked && checked3)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.Default_Route; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (@checked && checked4 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.Default_Route; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (@checked && checked4)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.Default_Route; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (@checked && checked5 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.Default_Route; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (@checked && checked5)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.Default_Route; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (checked1 && checked3 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.OSPF; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (checked1 && checked3)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.OSPF; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (checked1 && checked4 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.OSPF; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (checked1 && checked4)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.OSPF; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (checked1 && checked5 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.OSPF; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (checked1 && checked5)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.OSPF; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (checked2 && checked3 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.EIGRP; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (checked2 && checked3)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.EIGRP; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (checked2 && checked4 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.EIGRP; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (checked2 && checked4)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.EIGRP; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (checked2 && checked5 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.EIGRP; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (checked2 && checked5)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.EIGRP; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (checked14 && checked3 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.RIP; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (checked14 && checked3)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.RIP; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (checked14 && checked4 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.RIP; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (checked14 && checked4)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.RIP; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (checked14 && checked5 && checked12)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.RIP; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (checked14 && checked5)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.RIP; }
+                if (c == 4)
+                { c = 1; }
+            }
+        }
+
+        /// <summary>
+        /// The centre router steps only when checked10 is set, and its sequence shows a static
+        /// route rather than a default route. Without checked10, clicks leave the image unchanged.
+        /// </summary>
+        int b = 2;
+        private void picCenterRouter_Click(object sender, EventArgs e)
+        {
+            if (checked10 && @checked && checked3 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.Static_Route; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && @checked && checked3)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.Static_Route; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && @checked && checked4 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.Static_Route; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && @checked && checked4)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.Static_Route; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && @checked && checked5 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.Static_Route; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && @checked && checked5)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.Static_Route; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && checked1 && checked3 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.OSPF; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && checked1 && checked3)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.OSPF; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && checked1 && checked4 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.OSPF; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && checked1 && checked4)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.OSPF; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && checked1 && checked5 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.OSPF; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && checked1 && checked5)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.OSPF; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && checked2 && checked3 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.EIGRP; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && checked2 && checked3)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.EIGRP; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && checked2 && checked4 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.EIGRP; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && checked2 && checked4)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.EIGRP; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && checked2 && checked5 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.EIGRP; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && checked2 && checked5)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.EIGRP; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && checked14 && checked3 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.RIP; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && checked14 && checked3)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.RIP; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && checked14 && checked4 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.RIP; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && checked14 && checked4)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.RIP; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (checked10 && checked14 && checked5 && checked12)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.RIP; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (checked10 && checked14 && checked5)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.RIP; }
+                if (b == 4)
+                { b = 1; }
+            }
+        }
+
+        /// <summary>
+        /// The static switch cycle has two steps and wraps at 4. The VLAN layouts have five steps:
+        /// create, access, trunk, switch IP and gateway. These wrap at 7.
+        /// </summary>
+        int d = 2;
+        private void picLeftSwitch_Click(object sender, EventArgs e)
+        {
+            if (checked3)
+            {
+                d++;
+                if (d == 2)
+                { picLeftSwitch.Image = Properties.Resources.Single_Switch; }
+                if (d == 3)
+                { picLeftSwitch.Image = Properties.Resources.Assign_Switch_IP; }
+                if (d == 4)
+                { picLeftSwitch.Image = Properties.Resources.Default_Gateway; }
+                if (d == 4)
+                { d = 1; }
+            }
+
+            // As with the routers, these are separate ifs on one counter. The cycle lengths hold
+            // only when a single interface flag is set.
+            if (checked4)
+            {
+                d++;
+                if (d == 2)
+                { picLeftSwitch.Image = Properties.Resources.Single_Switch; }
+                if (d == 3)
+                { picLeftSwitch.Image = Properties.Resources.Create_Vlan; }
+                if (d == 4)
+                { picLeftSwitch.Image = Properties.Resources.Access_Vlans; }
+                if (d == 5)
+                { picLeftSwitch.Image = Properties.Resources.Trunk_Vlan; }
+                if (d == 6)
+                { picLeftSwitch.Image = Properties.Resources.Assign_Switch_IP; }
+                if (d == 7)
+                { picLeftSwitch.Image = Properties.Resources.Default_Gateway; }
+                if (d == 7)
+                { d = 1; }
+            }
+
+            if (checked5)
+            {
+                d++;
+                if (d == 2)
+                { picLeftSwitch.Image = Properties.Resources.Single_Switch; }
+                if (d == 3)
+                { picLeftSwitch.Image = Properties.Resources.Create_Vlan; }
+                if (d == 4)
+                { picLeftSwitch.Image = Properties.Resources.Access_Vlans; }
+                if (d == 5)
+                { picLeftSwitch.Image = Properties.Resources.Trunk_Vlan; }
+                if (d == 6)
+                { picLeftSwitch.Image = Properties.Resources.Assign_Switch_IP; }
+                if (d == 7)
+                { picLeftSwitch.Image = Properties.Resources.Default_Gateway; }
+                if (d == 7)
+                { d = 1; }
+            }
+        }
+
+        /// <summary>
+        /// The middle switch steps only when checked10 is set, because in 2-tier mode it is hidden.
+        /// </summary>
+        int f = 2;
+        private void picMidSwitch_Click(object sender, EventArgs e)
+        {
+            if (checked10 && checked3)
+            {
+                f++;
+                if (f == 2)
+                { picMidSwitch.Image = Properties.Resources.Mid_Single_Switch; }
+                if (f == 3)
+                { picMidSwitch.Image = Properties.Resources.Assign_Switch_IP; }
+                if (f == 4)
+                { picMidSwitch.Image = Properties.Resources.Default_Gateway; }
+                if (f == 4)
+                { f = 1; }
+            }
+
+            if (checked10 && checked4)
+            {
+                f++;
+                if (f == 2)
+                { picMidSwitch.Image = Properties.Resources.Mid_Single_Switch; }
+                if (f == 3)
+                { picMidSwitch.Image = Properties.Resources.Create_Vlan; }
+                if (f == 4)
+                { picMidSwitch.Image = Properties.Resources.Access_Vlans; }
+                if (f == 5)
+                { picMidSwitch.Image = Properties.Resources.Trunk_Vlan; }
+                if (f == 6)
+                { picMidSwitch.Image = Properties.Resources.Assign_Switch_IP; }
+                if (f == 7)
+                { picMidSwitch.Image = Properties.Resources.Default_Gateway; }
+                if (f == 7)
+                { f = 1; }
+            }
+
+            if (checked10 && checked5)
+            {
+                f++;
+                if (f == 2)
+                { picMidSwitch.Image = Properties.Resources.Mid_Single_Switch; }
+                if (f == 3)
+                { picMidSwitch.Image = Properties.Resources.Create_Vlan; }
+                if (f == 4)
+                { picMidSwitch.Image = Properties.Resources.Access_Vlans; }
+                if (f == 5)
+                { picMidSwitch.Image = Properties.Resources.Trunk_Vlan; }
+                if (f == 6)
+                { picMidSwitch.Image = Properties.Resources.Assign_Switch_IP; }
+                if (f == 7)
+                { picMidSwitch.Image = Properties.Resources.Default_Gateway; }
+                if (f == 7)
+                { f = 1; }
+            }
+        }
+
+        /// <summary>
+        /// The right switch has the same cycle rules as the left switch, with its own counter.
+        /// </summary>
+        int g = 2;
+        private void picRightSwitch_Click(object sender, EventArgs e)
+        {
+            if (checked3)
+            {
+                g++;
+                if (g == 2)
+                { picRightSwitch.Image = Properties.Resources.Right_Single_Switch; }
+                if (g == 3)
+                { picRightSwitch.Image = Properties.Resources.Assign_Switch_IP; }
+                if (g == 4)
+                { picRightSwitch.Image = Properties.Resources.Default_Gateway; }
+                if (g == 4)
+                { g = 1; }
+            }
+
+            if (checked4)
+            {
+                g++;
+                if (g == 2)
+                { picRightSwitch.Image = Properties.Resources.Right_Single_Switch; }
+                if (g == 3)
+                { picRightSwitch.Image = Properties.Resources.Create_Vlan; }
+                if (g == 4)
+                { picRightSwitch.Image = Properties.Resources.Access_Vlans; }
+                if (g == 5)
+                { picRightSwitch.Image = Properties.Resources.Trunk_Vlan; }
+                if (g == 6)
+                { picRightSwitch.Image = Properties.Resources.Assign_Switch_IP; }
+                if (g == 7)
+                { picRightSwitch.Image = Properties.Resources.Default_Gateway; }
+                if (g == 7)
+                { g = 1; }
+            }
+
+            if (checked5)
+            {
+                g++;
+                if (g == 2)
+                { picRightSwitch.Image = Properties.Resources.Right_Single_Switch; }
+                if (g == 3)
+                { picRightSwitch.Image = Properties.Resources.Create_Vlan; }
+                if (g == 4)
+                { picRightSwitch.Image = Properties.Resources.Access_Vlans; }
+                if (g == 5)
+                { picRightSwitch.Image = Properties.Resources.Trunk_Vlan; }
+                if (g == 6)
+                { picRightSwitch.Image = Properties.Resources.Assign_Switch_IP; }
+                if (g == 7)
+                { picRightSwitch.Image = Properties.Resources.Default_Gateway; }
+                if (g == 7)
+                { g = 1; }
+            }
+        }
+
+        /// <summary>
+        /// This label sits at the same location as lblBrANet and is added to Controls before it,
+        /// which puts it on top. Hiding it reveals the Branch A network ID beneath, as the
+        /// on-screen instructions describe.
+        /// </summary>
+        private void label16_Click(object sender, EventArgs e) //label A click to hide text, brings back up on click
+        {
+            label16.Visible = false;
+        }
+
+        /// <summary>
+        /// The same overlay arrangement over lblHQNet. Hiding it reveals the HQ network ID, or the
+        /// WAN link in 2-tier mode.
+        /// </summary>
+        private void label17_Click(object sender, EventArgs e) //label hq click to hide text, brings back up on click
+        {
+            label17.Visible = false;
+        }
+
+        /// <summary>
+        /// The same overlay arrangement over lblBrBNet. Hiding it reveals the Branch B network ID.
+        /// </summary>
+        private void label18_Click(object sender, EventArgs e) //label B click to hide text, brings back up on click
+        {
+            label18.Visible = false;
+        }
+
+        /// <summary>
+        /// RefToForm1 must be set before this runs, or Show throws a NullReferenceException. Form1
+        /// is shown again before this form closes.
+        /// </summary>
+        private void butBack_Click(object sender, EventArgs e) //back button to go back to form1
+        {
+            RefToForm1.Show();
+            Close();
+        }
+
+        /// <summary>
+        /// Each tick adds one to the count. The designer sets Interval to 60000 ms, so one tick is
+        /// one minute and the label reads as whole minutes. With a different Interval, the " mins"
+        /// text would no longer match the count.
+        /// </summary>
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+            TimeLeftseconds = TimeLeftseconds + 1;
+            lblTime.Text = Convert.ToString(TimeLeftseconds) + " mins";
+        }
+
+        /// <summary>
+        /// Holds the elapsed count shown in lblTime. It starts at 0.0 and only timer1_Tick changes
+        /// it, one whole step at a time, so the text shows no fraction.
+        /// </summary>
+        private double TimeLeftseconds = 0.0;
+    }
+}
