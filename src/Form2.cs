@@ -63,6 +63,7 @@ namespace Telecom_Generate
                 timer1.Enabled = true;
                 timer1.Stop();
                 timer1.Start();
+                TimeLeftseconds = 0;
                 lblTime.Text = "00 mins";
             }
             else //if the user did not select time
@@ -1944,8 +1945,8 @@ namespace Telecom_Generate
         }
 
         /// <summary>
-        /// Holds the elapsed count shown in lblTime. It starts at 0.0 and only timer1_Tick changes
-        /// it, one whole step at a time, so the text shows no fraction.
+        /// Holds the elapsed count shown in lblTime. It starts at 0.0, Generate sets it back to 0
+        /// and timer1_Tick adds one whole step at a time, so the text shows no fraction.
         /// </summary>
         private double TimeLeftseconds = 0.0;
     }
