@@ -160,7 +160,7 @@ namespace Telecom_Generate.Tests
                     Click(form, pair[0]);
                     Assert.False(Shown(form, pair[0]));
                     Assert.True(Shown(form, pair[1]));
-                    Assert.EndsWith(" /" + Number(Text(form, pair[1]).Split('/')[1]), Text(form, pair[1]));
+                    Assert.Matches(@"^\d+\.\d+\.\d+\.0 /\d+$", Text(form, pair[1]));
                 }
             }
         }
