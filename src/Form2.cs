@@ -638,6 +638,7 @@ namespace Telecom_Generate
             picRightSwitch.Image = Properties.Resources.Right_Single_Switch;
             picMidSwitch.Image = Properties.Resources.Mid_Single_Switch;
             picLeftSwitch.Image = Properties.Resources.Single_Switch;
+            a = b = c = d = f = g = 2; //click counters back to the base image, so the next click is the first step
 
             // Each interface flag sets its own VLAN pictures. If more than one flag were set, the
             // later block would overwrite the earlier one.

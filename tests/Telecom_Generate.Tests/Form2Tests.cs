@@ -192,8 +192,12 @@ namespace Telecom_Generate.Tests
             {
                 Steps(form, "picLeftRouter", R.Set_IP_Address, R.Default_Route, R.LR_Static, R.Set_IP_Address);
                 Steps(form, "picCenterRouter", R.Set_IP_Address, R.Static_Route, R.Center_Router);
-                Steps(form, "picLeftSwitch", R.Assign_Switch_IP, R.Default_Gateway, R.Single_Switch);
+                Steps(form, "picLeftSwitch", R.Assign_Switch_IP, R.Default_Gateway, R.Single_Switch, R.Assign_Switch_IP);
                 Steps(form, "picMidSwitch", R.Assign_Switch_IP, R.Default_Gateway, R.Mid_Single_Switch);
+                // Generate puts each device back to its base image, so its next click is the first step.
+                Find<Button>(form, "butBegin").PerformClick();
+                Steps(form, "picLeftRouter", R.Set_IP_Address);
+                Steps(form, "picLeftSwitch", R.Assign_Switch_IP);
             }
             using (Form2 form = Open(OSPF, Subif, ThreeTier, ACL))
             {
