@@ -63,7 +63,7 @@ namespace Telecom_Generate
                 timer1.Enabled = true;
                 timer1.Stop();
                 timer1.Start();
-                TimeLeftseconds = 0;
+                elapsedMinutes = 0;
                 lblTime.Text = "00 mins";
             }
             else //if the user did not select time
@@ -1941,14 +1941,14 @@ namespace Telecom_Generate
         /// </summary>
         private void timer1_Tick(object sender, EventArgs e)
         {
-            TimeLeftseconds = TimeLeftseconds + 1;
-            lblTime.Text = Convert.ToString(TimeLeftseconds) + " mins";
+            elapsedMinutes = elapsedMinutes + 1;
+            lblTime.Text = Convert.ToString(elapsedMinutes) + " mins";
         }
 
         /// <summary>
         /// Holds the elapsed count shown in lblTime. It starts at 0.0, Generate sets it back to 0
         /// and timer1_Tick adds one whole step at a time, so the text shows no fraction.
         /// </summary>
-        private double TimeLeftseconds = 0.0;
+        private double elapsedMinutes = 0.0;
     }
 }
