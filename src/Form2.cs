@@ -6,38 +6,38 @@ namespace Telecom_Generate
 {
     public partial class Form2 : Form
     {
-        public Form2(bool @checked, bool checked1)
+        public Form2(bool defaultRoute, bool ospf)
         {
             InitializeComponent();
-            this.@checked = @checked;
-            this.checked1 = checked1;
+            this.defaultRoute = defaultRoute;
+            this.ospf = ospf;
         }
 
         /// <summary>
         /// The 15-flag constructor chains to the two-flag one, so InitializeComponent runs once
         /// before the remaining flags are stored.
         /// </summary>
-        public Form2(bool @checked, bool checked1, bool checked2, bool checked3, bool checked4, bool checked5,
-            bool checked6, bool checked7, bool checked8, bool checked9, bool checked10, bool checked11, bool checked12, bool checked13, bool checked14)
-            : this(@checked, checked1)
+        public Form2(bool defaultRoute, bool ospf, bool eigrp, bool staticInterfaces, bool subinterfaces, bool multipleInterfaces,
+            bool checked6, bool checked7, bool checked8, bool twoTier, bool threeTier, bool timing, bool acl, bool mediumPreset, bool rip)
+            : this(defaultRoute, ospf)
         {
-            this.checked2 = checked2;
-            this.checked3 = checked3;
-            this.checked4 = checked4;
-            this.checked5 = checked5;
+            this.eigrp = eigrp;
+            this.staticInterfaces = staticInterfaces;
+            this.subinterfaces = subinterfaces;
+            this.multipleInterfaces = multipleInterfaces;
             this.checked6 = checked6;
             this.checked7 = checked7;
             this.checked8 = checked8;
-            this.checked9 = checked9;
-            this.checked10 = checked10;
-            this.checked11 = checked11;
-            this.checked12 = checked12;
-            this.checked13 = checked13;
-            this.checked14 = checked14;
+            this.twoTier = twoTier;
+            this.threeTier = threeTier;
+            this.timing = timing;
+            this.acl = acl;
+            this.mediumPreset = mediumPreset;
+            this.rip = rip;
         }
 
-        public bool checked1, @checked, checked2, checked3, checked4, checked5, checked6, checked7, checked8,
-            checked9, checked10, checked11, checked12, checked13, checked14;
+        public bool ospf, defaultRoute, eigrp, staticInterfaces, subinterfaces, multipleInterfaces, checked6, checked7, checked8,
+            twoTier, threeTier, timing, acl, mediumPreset, rip;
 
         public Form RefToForm1 //form1 ref
         { get; set; }
@@ -55,7 +55,7 @@ namespace Telecom_Generate
         {
             // When timing is off, the time label and its caption are hidden. timer1 keeps the
             // Enabled state from the designer, so ticks still update the hidden label.
-            if (checked11) //if the user chose time
+            if (timing) //if the user chose time
             {
                 // Stop followed by Start restarts the one-minute interval, so the first tick comes
                 // a full minute after Generate rather than partway through an interval that began
@@ -88,7 +88,7 @@ namespace Telecom_Generate
             int interLAN = firstSubnet + 2;         //for 2 Tier
             // The Medium preset fixes HQ at 3500 hosts and smallest at 4. This happens before the
             // loops below, so 3500 still has to be at least Branch A, which it always is.
-            if (checked13)                          //for Medium Preset
+            if (mediumPreset)                          //for Medium Preset
             {
                 rnd3 = 3500;
                 smallest = 4;
@@ -607,7 +607,7 @@ namespace Telecom_Generate
             //labels are hidden for unselected preferences during configuration (ie static = lblx.Visible = false)
             //Interface
 
-            if (checked3) //static
+            if (staticInterfaces) //static
             {
                 lblAVlan10.Visible = false;
                 lblAVlan30.Visible = false;
@@ -622,7 +622,7 @@ namespace Telecom_Generate
 
             // With subinterfaces, only two VLANs are drawn per site, so the Vlan 10 label is
             // hidden at every site.
-            if (checked4) //subif
+            if (subinterfaces) //subif
             {
                 lblAVlan10.Visible = false;
                 lblBVlan10.Visible = false;
@@ -642,21 +642,21 @@ namespace Telecom_Generate
 
             // Each interface flag sets its own VLAN pictures. If more than one flag were set, the
             // later block would overwrite the earlier one.
-            if (checked3) //static
+            if (staticInterfaces) //static
             {
                 picLeftVlan.Image = Properties.Resources.No_Vlan;
                 picMidVlan.Image = Properties.Resources.Mid_No_Vlan;
                 picRightVlan.Image = Properties.Resources.Right_No_Vlan;
             }
 
-            if (checked4) //subif
+            if (subinterfaces) //subif
             {
                 picLeftVlan.Image = Properties.Resources._2_Vlan;
                 picMidVlan.Image = Properties.Resources.Mid_2_Vlan;
                 picRightVlan.Image = Properties.Resources.Right_2_Vlan;
             }
 
-            if (checked5) //multiple
+            if (multipleInterfaces) //multiple
             {
                 picLeftVlan.Image = Properties.Resources._3_Vlan;
                 picMidVlan.Image = Properties.Resources._3_Vlan;
@@ -664,7 +664,7 @@ namespace Telecom_Generate
             }
             //---end
 
-            if (checked9 || checked13) //2 tier or trial
+            if (twoTier || mediumPreset) //2 tier or trial
             {
                 lblHQNet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(q1) + ".0 /30";
                 lblBrANet.Text = lblNetworkPre.Text + lblNetwork.Text + "192.0 /" + Convert.ToString(q5);
@@ -685,7 +685,7 @@ namespace Telecom_Generate
             // 2-tier replaces the addresses set just above with 192.168 networks. firstSubnet is
             // at most 149, so interLAN is at most 151 and stays a valid octet. This block must run
             // after the shared 2-tier/trial block, which it overrides.
-            if (checked9) //2 tier
+            if (twoTier) //2 tier
             {
                 lblBrANet.Text = "192.168." + Convert.ToString(firstSubnet) + ".0 /24";
                 lblBrBNet.Text = "192.168." + Convert.ToString(secondSubnet) + ".0 /24";
@@ -721,10 +721,10 @@ namespace Telecom_Generate
         int a = 2;
         private void picLeftRouter_Click(object sender, EventArgs e)
         {
-            // The condition with checked12 is tested first because it adds a fifth ACL step. The
+            // The condition with acl is tested first because it adds a fifth ACL step. The
             // counter wraps at 5 here and at 4 in the plain branch. Each block uses else-if only
             // within its own pair.
-            if (@checked && checked3 && checked12)
+            if (defaultRoute && staticInterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -738,7 +738,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (@checked && checked3)
+            else if (defaultRoute && staticInterfaces)
             {
                 a++;
                 if (a == 2)
@@ -754,7 +754,7 @@ namespace Telecom_Generate
             // The pairs are separate if statements that share one counter. Each matching pair
             // advances it, so a click steps correctly only when one routing flag and one interface
             // flag are set.
-            if (@checked && checked4 && checked12)
+            if (defaultRoute && subinterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -768,7 +768,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (@checked && checked4)
+            else if (defaultRoute && subinterfaces)
             {
                 a++;
                 if (a == 2)
@@ -781,7 +781,7 @@ namespace Telecom_Generate
                 { a = 1; }
             }
 
-            if (@checked && checked5 && checked12)
+            if (defaultRoute && multipleInterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -795,7 +795,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (@checked && checked5)
+            else if (defaultRoute && multipleInterfaces)
             {
                 a++;
                 if (a == 2)
@@ -810,7 +810,7 @@ namespace Telecom_Generate
 
             // The OSPF sequence has the same structure, with OSPF in place of the default route at
             // step 4.
-            if (checked1 && checked3 && checked12)
+            if (ospf && staticInterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -824,7 +824,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (checked1 && checked3)
+            else if (ospf && staticInterfaces)
             {
                 a++;
                 if (a == 2)
@@ -837,7 +837,7 @@ namespace Telecom_Generate
                 { a = 1; }
             }
 
-            if (checked1 && checked4 && checked12)
+            if (ospf && subinterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -851,7 +851,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (checked1 && checked4)
+            else if (ospf && subinterfaces)
             {
                 a++;
                 if (a == 2)
@@ -864,7 +864,7 @@ namespace Telecom_Generate
                 { a = 1; }
             }
 
-            if (checked1 && checked5 && checked12)
+            if (ospf && multipleInterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -878,7 +878,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (checked1 && checked5)
+            else if (ospf && multipleInterfaces)
             {
                 a++;
                 if (a == 2)
@@ -892,7 +892,7 @@ namespace Telecom_Generate
             }
 
             // The EIGRP sequence has the same structure, with EIGRP at step 4.
-            if (checked2 && checked3 && checked12)
+            if (eigrp && staticInterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -906,7 +906,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (checked2 && checked3)
+            else if (eigrp && staticInterfaces)
             {
                 a++;
                 if (a == 2)
@@ -919,7 +919,7 @@ namespace Telecom_Generate
                 { a = 1; }
             }
 
-            if (checked2 && checked4 && checked12)
+            if (eigrp && subinterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -933,7 +933,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (checked2 && checked4)
+            else if (eigrp && subinterfaces)
             {
                 a++;
                 if (a == 2)
@@ -946,7 +946,7 @@ namespace Telecom_Generate
                 { a = 1; }
             }
 
-            if (checked2 && checked5 && checked12)
+            if (eigrp && multipleInterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -960,7 +960,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (checked2 && checked5)
+            else if (eigrp && multipleInterfaces)
             {
                 a++;
                 if (a == 2)
@@ -974,7 +974,7 @@ namespace Telecom_Generate
             }
 
             // The RIP sequence has the same structure, with RIP at step 4.
-            if (checked14 && checked3 && checked12)
+            if (rip && staticInterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -988,7 +988,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (checked14 && checked3)
+            else if (rip && staticInterfaces)
             {
                 a++;
                 if (a == 2)
@@ -1001,7 +1001,7 @@ namespace Telecom_Generate
                 { a = 1; }
             }
 
-            if (checked14 && checked4 && checked12)
+            if (rip && subinterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -1015,7 +1015,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (checked14 && checked4)
+            else if (rip && subinterfaces)
             {
                 a++;
                 if (a == 2)
@@ -1028,7 +1028,7 @@ namespace Telecom_Generate
                 { a = 1; }
             }
 
-            if (checked14 && checked5 && checked12)
+            if (rip && multipleInterfaces && acl)
             {
                 a++;
                 if (a == 2)
@@ -1042,7 +1042,7 @@ namespace Telecom_Generate
                 if (a == 5)
                 { a = 1; }
             }
-            else if (checked14 && checked5)
+            else if (rip && multipleInterfaces)
             {
                 a++;
                 if (a == 2)
@@ -1063,7 +1063,7 @@ namespace Telecom_Generate
         int c = 2;
         private void picRightRouter_Click(object sender, EventArgs e)
         {
-            if (@checked && checked3 && checked12)
+            if (defaultRoute && staticInterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1077,7 +1077,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (@checked && checked3)
+            else if (defaultRoute && staticInterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1090,34 +1090,7 @@ namespace Telecom_Generate
                 { c = 1; }
             }
 
-            if (@checked && checked4 && checked12)
-            {
-                c++;
-                if (c == 2)
-                { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
-                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
-                { picRightRouter.Image = Properties.Resources.Default_Route; }
-                if (c == 5)
-                { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
-            }
-            else if (@checked && checked4)
-            {
-                c++;
-                if (c == 2)
-                { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
-                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
-                { picRightRouter.Image = Properties.Resources.Default_Route; }
-                if (c == 4)
-                { c = 1; }
-            }
-
-            if (@checked && checked5 && checked12)
+            if (defaultRoute && subinterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1131,7 +1104,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (@checked && checked5)
+            else if (defaultRoute && subinterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1144,7 +1117,34 @@ namespace Telecom_Generate
                 { c = 1; }
             }
 
-            if (checked1 && checked3 && checked12)
+            if (defaultRoute && multipleInterfaces && acl)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.Default_Route; }
+                if (c == 5)
+                { picRightRouter.Image = Properties.Resources.ACL; }
+                if (c == 5)
+                { c = 1; }
+            }
+            else if (defaultRoute && multipleInterfaces)
+            {
+                c++;
+                if (c == 2)
+                { picRightRouter.Image = Properties.Resources.RR_Static; }
+                if (c == 3)
+                { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (c == 4)
+                { picRightRouter.Image = Properties.Resources.Default_Route; }
+                if (c == 4)
+                { c = 1; }
+            }
+
+            if (ospf && staticInterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1158,7 +1158,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (checked1 && checked3)
+            else if (ospf && staticInterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1171,7 +1171,7 @@ namespace Telecom_Generate
                 { c = 1; }
             }
 
-            if (checked1 && checked4 && checked12)
+            if (ospf && subinterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1185,7 +1185,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (checked1 && checked4)
+            else if (ospf && subinterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1198,7 +1198,7 @@ namespace Telecom_Generate
                 { c = 1; }
             }
 
-            if (checked1 && checked5 && checked12)
+            if (ospf && multipleInterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1212,7 +1212,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (checked1 && checked5)
+            else if (ospf && multipleInterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1225,7 +1225,7 @@ namespace Telecom_Generate
                 { c = 1; }
             }
 
-            if (checked2 && checked3 && checked12)
+            if (eigrp && staticInterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1239,7 +1239,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (checked2 && checked3)
+            else if (eigrp && staticInterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1252,7 +1252,7 @@ namespace Telecom_Generate
                 { c = 1; }
             }
 
-            if (checked2 && checked4 && checked12)
+            if (eigrp && subinterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1266,7 +1266,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (checked2 && checked4)
+            else if (eigrp && subinterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1279,7 +1279,7 @@ namespace Telecom_Generate
                 { c = 1; }
             }
 
-            if (checked2 && checked5 && checked12)
+            if (eigrp && multipleInterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1293,7 +1293,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (checked2 && checked5)
+            else if (eigrp && multipleInterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1306,7 +1306,7 @@ namespace Telecom_Generate
                 { c = 1; }
             }
 
-            if (checked14 && checked3 && checked12)
+            if (rip && staticInterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1320,7 +1320,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (checked14 && checked3)
+            else if (rip && staticInterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1333,7 +1333,7 @@ namespace Telecom_Generate
                 { c = 1; }
             }
 
-            if (checked14 && checked4 && checked12)
+            if (rip && subinterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1347,7 +1347,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (checked14 && checked4)
+            else if (rip && subinterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1360,7 +1360,7 @@ namespace Telecom_Generate
                 { c = 1; }
             }
 
-            if (checked14 && checked5 && checked12)
+            if (rip && multipleInterfaces && acl)
             {
                 c++;
                 if (c == 2)
@@ -1374,7 +1374,7 @@ namespace Telecom_Generate
                 if (c == 5)
                 { c = 1; }
             }
-            else if (checked14 && checked5)
+            else if (rip && multipleInterfaces)
             {
                 c++;
                 if (c == 2)
@@ -1389,13 +1389,13 @@ namespace Telecom_Generate
         }
 
         /// <summary>
-        /// The centre router steps only when checked10 is set, and its sequence shows a static
-        /// route rather than a default route. Without checked10, clicks leave the image unchanged.
+        /// The centre router steps only when threeTier is set, and its sequence shows a static
+        /// route rather than a default route. Without threeTier, clicks leave the image unchanged.
         /// </summary>
         int b = 2;
         private void picCenterRouter_Click(object sender, EventArgs e)
         {
-            if (checked10 && @checked && checked3 && checked12)
+            if (threeTier && defaultRoute && staticInterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1409,7 +1409,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && @checked && checked3)
+            else if (threeTier && defaultRoute && staticInterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1422,34 +1422,7 @@ namespace Telecom_Generate
                 { b = 1; }
             }
 
-            if (checked10 && @checked && checked4 && checked12)
-            {
-                b++;
-                if (b == 2)
-                { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
-                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
-                { picCenterRouter.Image = Properties.Resources.Static_Route; }
-                if (b == 5)
-                { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
-            }
-            else if (checked10 && @checked && checked4)
-            {
-                b++;
-                if (b == 2)
-                { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
-                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
-                { picCenterRouter.Image = Properties.Resources.Static_Route; }
-                if (b == 4)
-                { b = 1; }
-            }
-
-            if (checked10 && @checked && checked5 && checked12)
+            if (threeTier && defaultRoute && subinterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1463,7 +1436,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && @checked && checked5)
+            else if (threeTier && defaultRoute && subinterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1476,7 +1449,34 @@ namespace Telecom_Generate
                 { b = 1; }
             }
 
-            if (checked10 && checked1 && checked3 && checked12)
+            if (threeTier && defaultRoute && multipleInterfaces && acl)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.Static_Route; }
+                if (b == 5)
+                { picCenterRouter.Image = Properties.Resources.ACL; }
+                if (b == 5)
+                { b = 1; }
+            }
+            else if (threeTier && defaultRoute && multipleInterfaces)
+            {
+                b++;
+                if (b == 2)
+                { picCenterRouter.Image = Properties.Resources.Center_Router; }
+                if (b == 3)
+                { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
+                if (b == 4)
+                { picCenterRouter.Image = Properties.Resources.Static_Route; }
+                if (b == 4)
+                { b = 1; }
+            }
+
+            if (threeTier && ospf && staticInterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1490,7 +1490,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && checked1 && checked3)
+            else if (threeTier && ospf && staticInterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1503,7 +1503,7 @@ namespace Telecom_Generate
                 { b = 1; }
             }
 
-            if (checked10 && checked1 && checked4 && checked12)
+            if (threeTier && ospf && subinterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1517,7 +1517,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && checked1 && checked4)
+            else if (threeTier && ospf && subinterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1530,7 +1530,7 @@ namespace Telecom_Generate
                 { b = 1; }
             }
 
-            if (checked10 && checked1 && checked5 && checked12)
+            if (threeTier && ospf && multipleInterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1544,7 +1544,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && checked1 && checked5)
+            else if (threeTier && ospf && multipleInterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1557,7 +1557,7 @@ namespace Telecom_Generate
                 { b = 1; }
             }
 
-            if (checked10 && checked2 && checked3 && checked12)
+            if (threeTier && eigrp && staticInterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1571,7 +1571,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && checked2 && checked3)
+            else if (threeTier && eigrp && staticInterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1584,7 +1584,7 @@ namespace Telecom_Generate
                 { b = 1; }
             }
 
-            if (checked10 && checked2 && checked4 && checked12)
+            if (threeTier && eigrp && subinterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1598,7 +1598,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && checked2 && checked4)
+            else if (threeTier && eigrp && subinterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1611,7 +1611,7 @@ namespace Telecom_Generate
                 { b = 1; }
             }
 
-            if (checked10 && checked2 && checked5 && checked12)
+            if (threeTier && eigrp && multipleInterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1625,7 +1625,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && checked2 && checked5)
+            else if (threeTier && eigrp && multipleInterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1638,7 +1638,7 @@ namespace Telecom_Generate
                 { b = 1; }
             }
 
-            if (checked10 && checked14 && checked3 && checked12)
+            if (threeTier && rip && staticInterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1652,7 +1652,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && checked14 && checked3)
+            else if (threeTier && rip && staticInterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1665,7 +1665,7 @@ namespace Telecom_Generate
                 { b = 1; }
             }
 
-            if (checked10 && checked14 && checked4 && checked12)
+            if (threeTier && rip && subinterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1679,7 +1679,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && checked14 && checked4)
+            else if (threeTier && rip && subinterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1692,7 +1692,7 @@ namespace Telecom_Generate
                 { b = 1; }
             }
 
-            if (checked10 && checked14 && checked5 && checked12)
+            if (threeTier && rip && multipleInterfaces && acl)
             {
                 b++;
                 if (b == 2)
@@ -1706,7 +1706,7 @@ namespace Telecom_Generate
                 if (b == 5)
                 { b = 1; }
             }
-            else if (checked10 && checked14 && checked5)
+            else if (threeTier && rip && multipleInterfaces)
             {
                 b++;
                 if (b == 2)
@@ -1727,7 +1727,7 @@ namespace Telecom_Generate
         int d = 2;
         private void picLeftSwitch_Click(object sender, EventArgs e)
         {
-            if (checked3)
+            if (staticInterfaces)
             {
                 d++;
                 if (d == 2)
@@ -1742,7 +1742,7 @@ namespace Telecom_Generate
 
             // As with the routers, these are separate ifs on one counter. The cycle lengths hold
             // only when a single interface flag is set.
-            if (checked4)
+            if (subinterfaces)
             {
                 d++;
                 if (d == 2)
@@ -1761,7 +1761,7 @@ namespace Telecom_Generate
                 { d = 1; }
             }
 
-            if (checked5)
+            if (multipleInterfaces)
             {
                 d++;
                 if (d == 2)
@@ -1782,12 +1782,12 @@ namespace Telecom_Generate
         }
 
         /// <summary>
-        /// The middle switch steps only when checked10 is set, because in 2-tier mode it is hidden.
+        /// The middle switch steps only when threeTier is set, because in 2-tier mode it is hidden.
         /// </summary>
         int f = 2;
         private void picMidSwitch_Click(object sender, EventArgs e)
         {
-            if (checked10 && checked3)
+            if (threeTier && staticInterfaces)
             {
                 f++;
                 if (f == 2)
@@ -1800,7 +1800,7 @@ namespace Telecom_Generate
                 { f = 1; }
             }
 
-            if (checked10 && checked4)
+            if (threeTier && subinterfaces)
             {
                 f++;
                 if (f == 2)
@@ -1819,7 +1819,7 @@ namespace Telecom_Generate
                 { f = 1; }
             }
 
-            if (checked10 && checked5)
+            if (threeTier && multipleInterfaces)
             {
                 f++;
                 if (f == 2)
@@ -1845,7 +1845,7 @@ namespace Telecom_Generate
         int g = 2;
         private void picRightSwitch_Click(object sender, EventArgs e)
         {
-            if (checked3)
+            if (staticInterfaces)
             {
                 g++;
                 if (g == 2)
@@ -1858,7 +1858,7 @@ namespace Telecom_Generate
                 { g = 1; }
             }
 
-            if (checked4)
+            if (subinterfaces)
             {
                 g++;
                 if (g == 2)
@@ -1877,7 +1877,7 @@ namespace Telecom_Generate
                 { g = 1; }
             }
 
-            if (checked5)
+            if (multipleInterfaces)
             {
                 g++;
                 if (g == 2)
