@@ -638,7 +638,8 @@ namespace Telecom_Generate
             picRightSwitch.Image = Properties.Resources.Right_Single_Switch;
             picMidSwitch.Image = Properties.Resources.Mid_Single_Switch;
             picLeftSwitch.Image = Properties.Resources.Single_Switch;
-            a = b = c = d = f = g = 2; //click counters back to the base image, so the next click is the first step
+            //click counters back to the base image, so the next click is the first step
+            leftRouterStep = centerRouterStep = rightRouterStep = leftSwitchStep = midSwitchStep = rightSwitchStep = 2;
 
             // Each interface flag sets its own VLAN pictures. If more than one flag were set, the
             // later block would overwrite the earlier one.
@@ -715,10 +716,10 @@ namespace Telecom_Generate
         }
 
         //interface changes every time device clicked while it is configured
-        //first device clicked on will have 2-5 interface viewers ex: a = configurations for leftrouter = press left device first
+        //first device clicked on will have 2-5 interface viewers ex: leftRouterStep = configurations for leftrouter = press left device first
 
         //3 tier
-        int a = 2;
+        int leftRouterStep = 2;
         private void picLeftRouter_Click(object sender, EventArgs e)
         {
             // The condition with acl is tested first because it adds a fifth ACL step. The
@@ -726,29 +727,29 @@ namespace Telecom_Generate
             // within its own pair.
             if (defaultRoute && staticInterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.Default_Route; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (defaultRoute && staticInterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.Default_Route; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             // The pairs are separate if statements that share one counter. Each matching pair
@@ -756,303 +757,303 @@ namespace Telecom_Generate
             // flag are set.
             if (defaultRoute && subinterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.Default_Route; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (defaultRoute && subinterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.Default_Route; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             if (defaultRoute && multipleInterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.Default_Route; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (defaultRoute && multipleInterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.Default_Route; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             // The OSPF sequence has the same structure, with OSPF in place of the default route at
             // step 4.
             if (ospf && staticInterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.OSPF; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (ospf && staticInterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.OSPF; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             if (ospf && subinterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.OSPF; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (ospf && subinterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.OSPF; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             if (ospf && multipleInterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.OSPF; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (ospf && multipleInterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.OSPF; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             // The EIGRP sequence has the same structure, with EIGRP at step 4.
             if (eigrp && staticInterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.EIGRP; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (eigrp && staticInterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.EIGRP; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             if (eigrp && subinterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.EIGRP; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (eigrp && subinterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.EIGRP; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             if (eigrp && multipleInterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.EIGRP; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (eigrp && multipleInterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.EIGRP; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             // The RIP sequence has the same structure, with RIP at step 4.
             if (rip && staticInterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.RIP; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (rip && staticInterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.RIP; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             if (rip && subinterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.RIP; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (rip && subinterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.RIP; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
 
             if (rip && multipleInterfaces && acl)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.RIP; }
-                if (a == 5)
+                if (leftRouterStep == 5)
                 { picLeftRouter.Image = Properties.Resources.ACL; }
-                if (a == 5)
-                { a = 1; }
+                if (leftRouterStep == 5)
+                { leftRouterStep = 1; }
             }
             else if (rip && multipleInterfaces)
             {
-                a++;
-                if (a == 2)
+                leftRouterStep++;
+                if (leftRouterStep == 2)
                 { picLeftRouter.Image = Properties.Resources.LR_Static; }
-                if (a == 3)
+                if (leftRouterStep == 3)
                 { picLeftRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (a == 4)
+                if (leftRouterStep == 4)
                 { picLeftRouter.Image = Properties.Resources.RIP; }
-                if (a == 4)
-                { a = 1; }
+                if (leftRouterStep == 4)
+                { leftRouterStep = 1; }
             }
         }
 
@@ -1060,331 +1061,331 @@ namespace Telecom_Generate
         /// The right router has its own counter and the same cycle rules as the left router. It
         /// shows RR_Static as its base image.
         /// </summary>
-        int c = 2;
+        int rightRouterStep = 2;
         private void picRightRouter_Click(object sender, EventArgs e)
         {
             if (defaultRoute && staticInterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.Default_Route; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (defaultRoute && staticInterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.Default_Route; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (defaultRoute && subinterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.Default_Route; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (defaultRoute && subinterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.Default_Route; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (defaultRoute && multipleInterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.Default_Route; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (defaultRoute && multipleInterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.Default_Route; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (ospf && staticInterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.OSPF; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (ospf && staticInterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.OSPF; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (ospf && subinterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.OSPF; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (ospf && subinterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.OSPF; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (ospf && multipleInterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.OSPF; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (ospf && multipleInterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.OSPF; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (eigrp && staticInterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.EIGRP; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (eigrp && staticInterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.EIGRP; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (eigrp && subinterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.EIGRP; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (eigrp && subinterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.EIGRP; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (eigrp && multipleInterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.EIGRP; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (eigrp && multipleInterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.EIGRP; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (rip && staticInterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.RIP; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (rip && staticInterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.RIP; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (rip && subinterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.RIP; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (rip && subinterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.RIP; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
 
             if (rip && multipleInterfaces && acl)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.RIP; }
-                if (c == 5)
+                if (rightRouterStep == 5)
                 { picRightRouter.Image = Properties.Resources.ACL; }
-                if (c == 5)
-                { c = 1; }
+                if (rightRouterStep == 5)
+                { rightRouterStep = 1; }
             }
             else if (rip && multipleInterfaces)
             {
-                c++;
-                if (c == 2)
+                rightRouterStep++;
+                if (rightRouterStep == 2)
                 { picRightRouter.Image = Properties.Resources.RR_Static; }
-                if (c == 3)
+                if (rightRouterStep == 3)
                 { picRightRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (c == 4)
+                if (rightRouterStep == 4)
                 { picRightRouter.Image = Properties.Resources.RIP; }
-                if (c == 4)
-                { c = 1; }
+                if (rightRouterStep == 4)
+                { rightRouterStep = 1; }
             }
         }
 
@@ -1392,331 +1393,331 @@ namespace Telecom_Generate
         /// The centre router steps only when threeTier is set, and its sequence shows a static
         /// route rather than a default route. Without threeTier, clicks leave the image unchanged.
         /// </summary>
-        int b = 2;
+        int centerRouterStep = 2;
         private void picCenterRouter_Click(object sender, EventArgs e)
         {
             if (threeTier && defaultRoute && staticInterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.Static_Route; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && defaultRoute && staticInterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.Static_Route; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && defaultRoute && subinterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.Static_Route; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && defaultRoute && subinterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.Static_Route; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && defaultRoute && multipleInterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.Static_Route; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && defaultRoute && multipleInterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.Static_Route; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && ospf && staticInterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.OSPF; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && ospf && staticInterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.OSPF; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && ospf && subinterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.OSPF; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && ospf && subinterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.OSPF; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && ospf && multipleInterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.OSPF; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && ospf && multipleInterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.OSPF; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && eigrp && staticInterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.EIGRP; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && eigrp && staticInterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.EIGRP; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && eigrp && subinterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.EIGRP; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && eigrp && subinterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.EIGRP; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && eigrp && multipleInterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.EIGRP; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && eigrp && multipleInterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.EIGRP; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && rip && staticInterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.RIP; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && rip && staticInterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Set_IP_Address; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.RIP; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && rip && subinterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.RIP; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && rip && subinterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.RIP; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
 
             if (threeTier && rip && multipleInterfaces && acl)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.RIP; }
-                if (b == 5)
+                if (centerRouterStep == 5)
                 { picCenterRouter.Image = Properties.Resources.ACL; }
-                if (b == 5)
-                { b = 1; }
+                if (centerRouterStep == 5)
+                { centerRouterStep = 1; }
             }
             else if (threeTier && rip && multipleInterfaces)
             {
-                b++;
-                if (b == 2)
+                centerRouterStep++;
+                if (centerRouterStep == 2)
                 { picCenterRouter.Image = Properties.Resources.Center_Router; }
-                if (b == 3)
+                if (centerRouterStep == 3)
                 { picCenterRouter.Image = Properties.Resources.Subif_for_Vlans; }
-                if (b == 4)
+                if (centerRouterStep == 4)
                 { picCenterRouter.Image = Properties.Resources.RIP; }
-                if (b == 4)
-                { b = 1; }
+                if (centerRouterStep == 4)
+                { centerRouterStep = 1; }
             }
         }
 
@@ -1724,176 +1725,176 @@ namespace Telecom_Generate
         /// The static switch cycle has two steps and wraps at 4. The VLAN layouts have five steps:
         /// create, access, trunk, switch IP and gateway. These wrap at 7.
         /// </summary>
-        int d = 2;
+        int leftSwitchStep = 2;
         private void picLeftSwitch_Click(object sender, EventArgs e)
         {
             if (staticInterfaces)
             {
-                d++;
-                if (d == 2)
+                leftSwitchStep++;
+                if (leftSwitchStep == 2)
                 { picLeftSwitch.Image = Properties.Resources.Single_Switch; }
-                if (d == 3)
+                if (leftSwitchStep == 3)
                 { picLeftSwitch.Image = Properties.Resources.Assign_Switch_IP; }
-                if (d == 4)
+                if (leftSwitchStep == 4)
                 { picLeftSwitch.Image = Properties.Resources.Default_Gateway; }
-                if (d == 4)
-                { d = 1; }
+                if (leftSwitchStep == 4)
+                { leftSwitchStep = 1; }
             }
 
             // As with the routers, these are separate ifs on one counter. The cycle lengths hold
             // only when a single interface flag is set.
             if (subinterfaces)
             {
-                d++;
-                if (d == 2)
+                leftSwitchStep++;
+                if (leftSwitchStep == 2)
                 { picLeftSwitch.Image = Properties.Resources.Single_Switch; }
-                if (d == 3)
+                if (leftSwitchStep == 3)
                 { picLeftSwitch.Image = Properties.Resources.Create_Vlan; }
-                if (d == 4)
+                if (leftSwitchStep == 4)
                 { picLeftSwitch.Image = Properties.Resources.Access_Vlans; }
-                if (d == 5)
+                if (leftSwitchStep == 5)
                 { picLeftSwitch.Image = Properties.Resources.Trunk_Vlan; }
-                if (d == 6)
+                if (leftSwitchStep == 6)
                 { picLeftSwitch.Image = Properties.Resources.Assign_Switch_IP; }
-                if (d == 7)
+                if (leftSwitchStep == 7)
                 { picLeftSwitch.Image = Properties.Resources.Default_Gateway; }
-                if (d == 7)
-                { d = 1; }
+                if (leftSwitchStep == 7)
+                { leftSwitchStep = 1; }
             }
 
             if (multipleInterfaces)
             {
-                d++;
-                if (d == 2)
+                leftSwitchStep++;
+                if (leftSwitchStep == 2)
                 { picLeftSwitch.Image = Properties.Resources.Single_Switch; }
-                if (d == 3)
+                if (leftSwitchStep == 3)
                 { picLeftSwitch.Image = Properties.Resources.Create_Vlan; }
-                if (d == 4)
+                if (leftSwitchStep == 4)
                 { picLeftSwitch.Image = Properties.Resources.Access_Vlans; }
-                if (d == 5)
+                if (leftSwitchStep == 5)
                 { picLeftSwitch.Image = Properties.Resources.Trunk_Vlan; }
-                if (d == 6)
+                if (leftSwitchStep == 6)
                 { picLeftSwitch.Image = Properties.Resources.Assign_Switch_IP; }
-                if (d == 7)
+                if (leftSwitchStep == 7)
                 { picLeftSwitch.Image = Properties.Resources.Default_Gateway; }
-                if (d == 7)
-                { d = 1; }
+                if (leftSwitchStep == 7)
+                { leftSwitchStep = 1; }
             }
         }
 
         /// <summary>
         /// The middle switch steps only when threeTier is set, because in 2-tier mode it is hidden.
         /// </summary>
-        int f = 2;
+        int midSwitchStep = 2;
         private void picMidSwitch_Click(object sender, EventArgs e)
         {
             if (threeTier && staticInterfaces)
             {
-                f++;
-                if (f == 2)
+                midSwitchStep++;
+                if (midSwitchStep == 2)
                 { picMidSwitch.Image = Properties.Resources.Mid_Single_Switch; }
-                if (f == 3)
+                if (midSwitchStep == 3)
                 { picMidSwitch.Image = Properties.Resources.Assign_Switch_IP; }
-                if (f == 4)
+                if (midSwitchStep == 4)
                 { picMidSwitch.Image = Properties.Resources.Default_Gateway; }
-                if (f == 4)
-                { f = 1; }
+                if (midSwitchStep == 4)
+                { midSwitchStep = 1; }
             }
 
             if (threeTier && subinterfaces)
             {
-                f++;
-                if (f == 2)
+                midSwitchStep++;
+                if (midSwitchStep == 2)
                 { picMidSwitch.Image = Properties.Resources.Mid_Single_Switch; }
-                if (f == 3)
+                if (midSwitchStep == 3)
                 { picMidSwitch.Image = Properties.Resources.Create_Vlan; }
-                if (f == 4)
+                if (midSwitchStep == 4)
                 { picMidSwitch.Image = Properties.Resources.Access_Vlans; }
-                if (f == 5)
+                if (midSwitchStep == 5)
                 { picMidSwitch.Image = Properties.Resources.Trunk_Vlan; }
-                if (f == 6)
+                if (midSwitchStep == 6)
                 { picMidSwitch.Image = Properties.Resources.Assign_Switch_IP; }
-                if (f == 7)
+                if (midSwitchStep == 7)
                 { picMidSwitch.Image = Properties.Resources.Default_Gateway; }
-                if (f == 7)
-                { f = 1; }
+                if (midSwitchStep == 7)
+                { midSwitchStep = 1; }
             }
 
             if (threeTier && multipleInterfaces)
             {
-                f++;
-                if (f == 2)
+                midSwitchStep++;
+                if (midSwitchStep == 2)
                 { picMidSwitch.Image = Properties.Resources.Mid_Single_Switch; }
-                if (f == 3)
+                if (midSwitchStep == 3)
                 { picMidSwitch.Image = Properties.Resources.Create_Vlan; }
-                if (f == 4)
+                if (midSwitchStep == 4)
                 { picMidSwitch.Image = Properties.Resources.Access_Vlans; }
-                if (f == 5)
+                if (midSwitchStep == 5)
                 { picMidSwitch.Image = Properties.Resources.Trunk_Vlan; }
-                if (f == 6)
+                if (midSwitchStep == 6)
                 { picMidSwitch.Image = Properties.Resources.Assign_Switch_IP; }
-                if (f == 7)
+                if (midSwitchStep == 7)
                 { picMidSwitch.Image = Properties.Resources.Default_Gateway; }
-                if (f == 7)
-                { f = 1; }
+                if (midSwitchStep == 7)
+                { midSwitchStep = 1; }
             }
         }
 
         /// <summary>
         /// The right switch has the same cycle rules as the left switch, with its own counter.
         /// </summary>
-        int g = 2;
+        int rightSwitchStep = 2;
         private void picRightSwitch_Click(object sender, EventArgs e)
         {
             if (staticInterfaces)
             {
-                g++;
-                if (g == 2)
+                rightSwitchStep++;
+                if (rightSwitchStep == 2)
                 { picRightSwitch.Image = Properties.Resources.Right_Single_Switch; }
-                if (g == 3)
+                if (rightSwitchStep == 3)
                 { picRightSwitch.Image = Properties.Resources.Assign_Switch_IP; }
-                if (g == 4)
+                if (rightSwitchStep == 4)
                 { picRightSwitch.Image = Properties.Resources.Default_Gateway; }
-                if (g == 4)
-                { g = 1; }
+                if (rightSwitchStep == 4)
+                { rightSwitchStep = 1; }
             }
 
             if (subinterfaces)
             {
-                g++;
-                if (g == 2)
+                rightSwitchStep++;
+                if (rightSwitchStep == 2)
                 { picRightSwitch.Image = Properties.Resources.Right_Single_Switch; }
-                if (g == 3)
+                if (rightSwitchStep == 3)
                 { picRightSwitch.Image = Properties.Resources.Create_Vlan; }
-                if (g == 4)
+                if (rightSwitchStep == 4)
                 { picRightSwitch.Image = Properties.Resources.Access_Vlans; }
-                if (g == 5)
+                if (rightSwitchStep == 5)
                 { picRightSwitch.Image = Properties.Resources.Trunk_Vlan; }
-                if (g == 6)
+                if (rightSwitchStep == 6)
                 { picRightSwitch.Image = Properties.Resources.Assign_Switch_IP; }
-                if (g == 7)
+                if (rightSwitchStep == 7)
                 { picRightSwitch.Image = Properties.Resources.Default_Gateway; }
-                if (g == 7)
-                { g = 1; }
+                if (rightSwitchStep == 7)
+                { rightSwitchStep = 1; }
             }
 
             if (multipleInterfaces)
             {
-                g++;
-                if (g == 2)
+                rightSwitchStep++;
+                if (rightSwitchStep == 2)
                 { picRightSwitch.Image = Properties.Resources.Right_Single_Switch; }
-                if (g == 3)
+                if (rightSwitchStep == 3)
                 { picRightSwitch.Image = Properties.Resources.Create_Vlan; }
-                if (g == 4)
+                if (rightSwitchStep == 4)
                 { picRightSwitch.Image = Properties.Resources.Access_Vlans; }
-                if (g == 5)
+                if (rightSwitchStep == 5)
                 { picRightSwitch.Image = Properties.Resources.Trunk_Vlan; }
-                if (g == 6)
+                if (rightSwitchStep == 6)
                 { picRightSwitch.Image = Properties.Resources.Assign_Switch_IP; }
-                if (g == 7)
+                if (rightSwitchStep == 7)
                 { picRightSwitch.Image = Properties.Resources.Default_Gateway; }
-                if (g == 7)
-                { g = 1; }
+                if (rightSwitchStep == 7)
+                { rightSwitchStep = 1; }
             }
         }
 
