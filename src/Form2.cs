@@ -71,13 +71,13 @@ namespace Telecom_Generate
                 lblTime.Visible = false;
                 label3.Visible = false;
             }
-            // Random.Next excludes its upper bound. rnd2 is 0..254, HQ is 800..3999, Branch A is
-            // 400..1999 and Branch B is 150..999.
+            // Random.Next excludes its upper bound. secondOctet is 0..254, HQ is 800..3999, Branch
+            // A is 400..1999 and Branch B is 150..999.
             Random rnd = new Random();
-            int rnd2 = rnd.Next(0, 255);                                    //rnd2 = IP Address
-            int rnd3 = rnd.Next(800, 4000);                                 //rnd3 = Main Office/HQ Hosts
-            int rnd4 = rnd.Next(400, 2000);                                 //rnd4 = Branch A Hosts
-            int rnd5 = rnd.Next(150, 1000);                                 //rnd5 = Branch B Hosts
+            int secondOctet = rnd.Next(0, 255);                             //IP Address
+            int hqHosts = rnd.Next(800, 4000);                              //Main Office/HQ Hosts
+            int branchAHosts = rnd.Next(400, 2000);                         //Branch A Hosts
+            int branchBHosts = rnd.Next(150, 1000);                         //Branch B Hosts
 
             // smallest is 3, 4 or 5. Branch B uses subnet smallest - 2, so at least 3 keeps every
             // subnet index at 1 or more.
@@ -90,408 +90,409 @@ namespace Telecom_Generate
             // loops below, so 3500 still has to be at least Branch A, which it always is.
             if (mediumPreset)                          //for Medium Preset
             {
-                rnd3 = 3500;
+                hqHosts = 3500;
                 smallest = 4;
             }
 
             // Keeps HQ at least as large as Branch A. Branch A never exceeds 1999 and each redraw
             // is 1000..3999, so the loop always ends.
-            while (rnd3 < rnd4) //if Main Office < Branch A, generate new Main Office Network
+            while (hqHosts < branchAHosts) //if Main Office < Branch A, generate new Main Office Network
             {
-                rnd3 = rnd.Next(1000, 4000);
+                hqHosts = rnd.Next(1000, 4000);
             }
 
             // Keeps Branch B no larger than Branch A. Branch A is at least 400 and each redraw is
             // 250..999, so a draw in 250..400 always ends the loop.
-            while (rnd5 > rnd4) //if Branch B > Branch A, generate new Branch B Network
+            while (branchBHosts > branchAHosts) //if Branch B > Branch A, generate new Branch B Network
             {
-                rnd5 = rnd.Next(250, 1000);
+                branchBHosts = rnd.Next(250, 1000);
             }
 
             //checking if CIDR is multiple of 3
-            if (999 <= rnd3 && !(rnd3 > 1024))
+            if (999 <= hqHosts && !(hqHosts > 1024))
             {
-                rnd3 = rnd3 + 50;
+                hqHosts = hqHosts + 50;
             }
 
             // This check runs after the 1024 one. A value raised there reaches at most 1074, so it
             // can never fall into this band and be raised twice.
-            if (1999 <= rnd3 && !(rnd3 > 2048))
+            if (1999 <= hqHosts && !(hqHosts > 2048))
             {
-                rnd3 = rnd3 + 50;
+                hqHosts = hqHosts + 50;
             }
 
             // As with HQ, the larger band is checked first. A value in 999..1024 rises to at most
             // 1074 and cannot then match 499..512.
-            if (999 <= rnd4 && !(rnd4 > 1024))
+            if (999 <= branchAHosts && !(branchAHosts > 1024))
             {
-                rnd4 = rnd4 + 50;
+                branchAHosts = branchAHosts + 50;
             }
 
-            if (499 <= rnd4 && !(rnd4 > 512))
+            if (499 <= branchAHosts && !(branchAHosts > 512))
             {
-                rnd4 = rnd4 + 50;
+                branchAHosts = branchAHosts + 50;
             }
 
             // Branch B's higher band is checked first. Its result of 549..562 lies above the
             // 245..257 band below, so only one of the two raises can apply.
-            if (499 <= rnd5 && !(rnd5 > 512))
+            if (499 <= branchBHosts && !(branchBHosts > 512))
             {
-                rnd5 = rnd5 + 50;
+                branchBHosts = branchBHosts + 50;
             }
 
             // Raises 245..257 to 265..277, which moves the count clear of the 256 boundary.
-            if (245 <= rnd5 && !(rnd5 > 257))
+            if (245 <= branchBHosts && !(branchBHosts > 257))
             {
-                rnd5 = rnd5 + 20;
+                branchBHosts = branchBHosts + 20;
             }
             //---end
 
             //setting generated numbers to generated network, and calculating needed subnet size
-            int a1 = rnd4 / 3; //
-            int a2 = a1 / 2;   // a's = calculating Branch A subnets
-            int a3 = a2 / 4;   // 
+            int branchAVlan30 = branchAHosts / 3; //
+            int branchAVlan50 = branchAVlan30 / 2;   // calculating Branch A subnets
+            int branchAVlan10 = branchAVlan50 / 4;   // 
             // The raises run from the largest band to the smallest. Each raised value lands above
             // every later, smaller band, so a value is raised at most once. Reordering these
             // checks would break that.
-            if (499 <= a1 && !(a1 > 512))
+            if (499 <= branchAVlan30 && !(branchAVlan30 > 512))
             {
-                a1 = a1 + 50;
+                branchAVlan30 = branchAVlan30 + 50;
             }
 
-            if (245 <= a1 && !(a1 > 257))
+            if (245 <= branchAVlan30 && !(branchAVlan30 > 257))
             {
-                a1 = a1 + 20;
+                branchAVlan30 = branchAVlan30 + 20;
             }
 
             // Raises 125..128 by 30 to 155..158, which is still below the 245 band checked
             // earlier.
-            if (125 <= a1 && !(a1 > 128))
+            if (125 <= branchAVlan30 && !(branchAVlan30 > 128))
 
             {
-                a1 = a1 + 30;
+                branchAVlan30 = branchAVlan30 + 30;
             }
 
             // Raises 62..64 to 67..69. The gap between this band and the 125 band above means the
             // result cannot re-enter any band.
-            if (62 <= a1 && !(a1 > 64))
+            if (62 <= branchAVlan30 && !(branchAVlan30 > 64))
             {
-                a1 = a1 + 5;
+                branchAVlan30 = branchAVlan30 + 5;
             }
 
             // Raises 30..32 to 34..36.
-            if (30 <= a1 && !(a1 > 32))
+            if (30 <= branchAVlan30 && !(branchAVlan30 > 32))
             {
-                a1 = a1 + 4;
+                branchAVlan30 = branchAVlan30 + 4;
             }
 
             // Raises 14..16 to 17..19.
-            if (14 <= a1 && !(a1 > 16))
+            if (14 <= branchAVlan30 && !(branchAVlan30 > 16))
             {
-                a1 = a1 + 3;
+                branchAVlan30 = branchAVlan30 + 3;
             }
 
             // Raises 6..8 to 9..11. Values under 6, including 0 from small host counts, are left
             // as they are.
-            if (6 <= a1 && !(a1 > 8))
+            if (6 <= branchAVlan30 && !(branchAVlan30 > 8))
             {
-                a1 = a1 + 3;
+                branchAVlan30 = branchAVlan30 + 3;
             }
 
-            // The same band-by-band raise as for a1, applied to Vlan 50. The bands run in
-            // descending order for the same reason.
-            if (499 <= a2 && !(a2 > 512))
+            // The same band-by-band raise as for branchAVlan30, applied to Vlan 50. The bands run
+            // in descending order for the same reason.
+            if (499 <= branchAVlan50 && !(branchAVlan50 > 512))
             {
-                a2 = a2 + 50;
+                branchAVlan50 = branchAVlan50 + 50;
             }
 
-            if (245 <= a2 && !(a2 > 257))
+            if (245 <= branchAVlan50 && !(branchAVlan50 > 257))
             {
-                a2 = a2 + 20;
+                branchAVlan50 = branchAVlan50 + 20;
             }
 
-            if (125 <= a2 && !(a2 > 128))
+            if (125 <= branchAVlan50 && !(branchAVlan50 > 128))
             {
-                a2 = a2 + 30;
+                branchAVlan50 = branchAVlan50 + 30;
             }
 
-            if (62 <= a2 && !(a2 > 64))
+            if (62 <= branchAVlan50 && !(branchAVlan50 > 64))
             {
-                a2 = a2 + 5;
+                branchAVlan50 = branchAVlan50 + 5;
             }
 
-            if (30 <= a2 && !(a2 > 32))
+            if (30 <= branchAVlan50 && !(branchAVlan50 > 32))
             {
-                a2 = a2 + 4;
+                branchAVlan50 = branchAVlan50 + 4;
             }
 
-            if (14 <= a2 && !(a2 > 16))
+            if (14 <= branchAVlan50 && !(branchAVlan50 > 16))
             {
-                a2 = a2 + 3;
+                branchAVlan50 = branchAVlan50 + 3;
             }
 
-            if (6 <= a2 && !(a2 > 8))
+            if (6 <= branchAVlan50 && !(branchAVlan50 > 8))
             {
-                a2 = a2 + 3;
+                branchAVlan50 = branchAVlan50 + 3;
             }
 
             // The same descending raises for Vlan 10, the smallest of the three sizes.
-            if (499 <= a3 && !(a3 > 512))
+            if (499 <= branchAVlan10 && !(branchAVlan10 > 512))
             {
-                a3 = a3 + 50;
+                branchAVlan10 = branchAVlan10 + 50;
             }
 
-            if (245 <= a3 && !(a3 > 257))
+            if (245 <= branchAVlan10 && !(branchAVlan10 > 257))
             {
-                a3 = a3 + 20;
+                branchAVlan10 = branchAVlan10 + 20;
             }
 
-            if (125 <= a3 && !(a3 > 128))
+            if (125 <= branchAVlan10 && !(branchAVlan10 > 128))
             {
-                a3 = a3 + 30;
+                branchAVlan10 = branchAVlan10 + 30;
             }
 
-            if (62 <= a3 && !(a3 > 64))
+            if (62 <= branchAVlan10 && !(branchAVlan10 > 64))
             {
-                a3 = a3 + 5;
+                branchAVlan10 = branchAVlan10 + 5;
             }
 
-            if (30 <= a3 && !(a3 > 32))
+            if (30 <= branchAVlan10 && !(branchAVlan10 > 32))
             {
-                a3 = a3 + 4;
+                branchAVlan10 = branchAVlan10 + 4;
             }
 
-            if (14 <= a3 && !(a3 > 16))
+            if (14 <= branchAVlan10 && !(branchAVlan10 > 16))
             {
-                a3 = a3 + 3;
+                branchAVlan10 = branchAVlan10 + 3;
             }
 
-            if (6 <= a3 && !(a3 > 8))
+            if (6 <= branchAVlan10 && !(branchAVlan10 > 8))
             {
-                a3 = a3 + 3;
+                branchAVlan10 = branchAVlan10 + 3;
             }
 
-            // HQ VLAN sizes use the same hosts/3, /2, /4 split. HQ can reach 3999 hosts, so t1 can
-            // reach 1333, which is why t1 also has a 999..1024 band. For example, 3500 hosts gives
-            // t1 1166, t2 583 and t3 145, and none of these fall in a band.
-            int t1 = rnd3 / 3;  //
-            int t2 = t1 / 2;    // t's = calculating Branch HQ subnets
-            int t3 = t2 / 4;    //
-            // t1 is only checked down to the 125 band. HQ has at least 800 hosts, so t1 is never
-            // below 266 and the smaller bands could never match.
-            if (999 <= t1 && !(t1 > 1024))
+            // HQ VLAN sizes use the same hosts/3, /2, /4 split. HQ can reach 3999 hosts, so
+            // hqVlan30 can reach 1333, which is why hqVlan30 also has a 999..1024 band. For
+            // example, 3500 hosts gives hqVlan30 1166, hqVlan50 583 and hqVlan10 145, and none of
+            // these fall in a band.
+            int hqVlan30 = hqHosts / 3;  //
+            int hqVlan50 = hqVlan30 / 2;    // calculating Branch HQ subnets
+            int hqVlan10 = hqVlan50 / 4;    //
+            // hqVlan30 is only checked down to the 125 band. HQ has at least 800 hosts, so hqVlan30
+            // is never below 266 and the smaller bands could never match.
+            if (999 <= hqVlan30 && !(hqVlan30 > 1024))
             {
-                t1 = t1 + 50;
+                hqVlan30 = hqVlan30 + 50;
             }
 
-            if (499 <= t1 && !(t1 > 512))
+            if (499 <= hqVlan30 && !(hqVlan30 > 512))
             {
-                t1 = t1 + 50;
+                hqVlan30 = hqVlan30 + 50;
             }
 
-            if (245 <= t1 && !(t1 > 257))
+            if (245 <= hqVlan30 && !(hqVlan30 > 257))
             {
-                t1 = t1 + 20;
+                hqVlan30 = hqVlan30 + 20;
             }
 
-            if (125 <= t1 && !(t1 > 128))
+            if (125 <= hqVlan30 && !(hqVlan30 > 128))
             {
-                t1 = t1 + 30;
+                hqVlan30 = hqVlan30 + 30;
             }
 
-            // t2 is at least 133, but its smaller bands are still listed to match the other VLAN
-            // blocks.
-            if (499 <= t2 && !(t2 > 512))
+            // hqVlan50 is at least 133, but its smaller bands are still listed to match the other
+            // VLAN blocks.
+            if (499 <= hqVlan50 && !(hqVlan50 > 512))
             {
-                t2 = t2 + 50;
+                hqVlan50 = hqVlan50 + 50;
             }
 
-            if (245 <= t2 && !(t2 > 257))
+            if (245 <= hqVlan50 && !(hqVlan50 > 257))
             {
-                t2 = t2 + 20;
+                hqVlan50 = hqVlan50 + 20;
             }
 
-            if (125 <= t2 && !(t2 > 128))
+            if (125 <= hqVlan50 && !(hqVlan50 > 128))
             {
-                t2 = t2 + 30;
+                hqVlan50 = hqVlan50 + 30;
             }
 
-            if (62 <= t2 && !(t2 > 64))
+            if (62 <= hqVlan50 && !(hqVlan50 > 64))
             {
-                t2 = t2 + 5;
+                hqVlan50 = hqVlan50 + 5;
             }
 
-            if (30 <= t2 && !(t2 > 32))
+            if (30 <= hqVlan50 && !(hqVlan50 > 32))
             {
-                t2 = t2 + 4;
+                hqVlan50 = hqVlan50 + 4;
             }
 
-            if (14 <= t2 && !(t2 > 16))
+            if (14 <= hqVlan50 && !(hqVlan50 > 16))
             {
-                t2 = t2 + 3;
+                hqVlan50 = hqVlan50 + 3;
             }
 
-            if (6 <= t2 && !(t2 > 8))
+            if (6 <= hqVlan50 && !(hqVlan50 > 8))
             {
-                t2 = t2 + 3;
+                hqVlan50 = hqVlan50 + 3;
             }
 
-            if (499 <= t3 && !(t3 > 512))
+            if (499 <= hqVlan10 && !(hqVlan10 > 512))
             {
-                t3 = t3 + 50;
+                hqVlan10 = hqVlan10 + 50;
             }
 
-            if (245 <= t3 && !(t3 > 257))
+            if (245 <= hqVlan10 && !(hqVlan10 > 257))
             {
-                t3 = t3 + 20;
+                hqVlan10 = hqVlan10 + 20;
             }
 
-            if (125 <= t3 && !(t3 > 128))
+            if (125 <= hqVlan10 && !(hqVlan10 > 128))
             {
-                t3 = t3 + 30;
+                hqVlan10 = hqVlan10 + 30;
             }
 
-            if (62 <= t3 && !(t3 > 64))
+            if (62 <= hqVlan10 && !(hqVlan10 > 64))
             {
-                t3 = t3 + 5;
+                hqVlan10 = hqVlan10 + 5;
             }
 
-            if (30 <= t3 && !(t3 > 32))
+            if (30 <= hqVlan10 && !(hqVlan10 > 32))
             {
-                t3 = t3 + 4;
+                hqVlan10 = hqVlan10 + 4;
             }
 
-            if (14 <= t3 && !(t3 > 16))
+            if (14 <= hqVlan10 && !(hqVlan10 > 16))
             {
-                t3 = t3 + 3;
+                hqVlan10 = hqVlan10 + 3;
             }
 
-            if (6 <= t3 && !(t3 > 8))
+            if (6 <= hqVlan10 && !(hqVlan10 > 8))
             {
-                t3 = t3 + 3;
+                hqVlan10 = hqVlan10 + 3;
             }
 
             // Branch B sizes use the same split and the same descending raises as Branch A. Branch
-            // B has at most 999 hosts, so b1 never exceeds 333.
-            int b1 = rnd5 / 3;  //
-            int b2 = b1 / 2;    // b's = calculating Branch B subnets
-            int b3 = b2 / 4;    //
-            if (499 <= b1 && !(b1 > 512))
+            // B has at most 999 hosts, so branchBVlan30 never exceeds 333.
+            int branchBVlan30 = branchBHosts / 3;  //
+            int branchBVlan50 = branchBVlan30 / 2;    // calculating Branch B subnets
+            int branchBVlan10 = branchBVlan50 / 4;    //
+            if (499 <= branchBVlan30 && !(branchBVlan30 > 512))
             {
-                b1 = b1 + 50;
+                branchBVlan30 = branchBVlan30 + 50;
             }
 
-            if (245 <= b1 && !(b1 > 257))
+            if (245 <= branchBVlan30 && !(branchBVlan30 > 257))
             {
-                b1 = b1 + 20;
+                branchBVlan30 = branchBVlan30 + 20;
             }
 
-            if (125 <= b1 && !(b1 > 128))
+            if (125 <= branchBVlan30 && !(branchBVlan30 > 128))
             {
-                b1 = b1 + 30;
+                branchBVlan30 = branchBVlan30 + 30;
             }
 
-            if (62 <= b1 && !(b1 > 64))
+            if (62 <= branchBVlan30 && !(branchBVlan30 > 64))
             {
-                b1 = b1 + 5;
+                branchBVlan30 = branchBVlan30 + 5;
             }
 
-            if (30 <= b1 && !(b1 > 32))
+            if (30 <= branchBVlan30 && !(branchBVlan30 > 32))
             {
-                b1 = b1 + 4;
+                branchBVlan30 = branchBVlan30 + 4;
             }
 
-            if (14 <= b1 && !(b1 > 16))
+            if (14 <= branchBVlan30 && !(branchBVlan30 > 16))
             {
-                b1 = b1 + 3;
+                branchBVlan30 = branchBVlan30 + 3;
             }
 
-            if (6 <= b1 && !(b1 > 8))
+            if (6 <= branchBVlan30 && !(branchBVlan30 > 8))
             {
-                b1 = b1 + 3;
+                branchBVlan30 = branchBVlan30 + 3;
             }
 
-            if (499 <= b2 && !(b2 > 512))
+            if (499 <= branchBVlan50 && !(branchBVlan50 > 512))
             {
-                b2 = b2 + 50;
+                branchBVlan50 = branchBVlan50 + 50;
             }
 
-            if (245 <= b2 && !(b2 > 257))
+            if (245 <= branchBVlan50 && !(branchBVlan50 > 257))
             {
-                b2 = b2 + 20;
+                branchBVlan50 = branchBVlan50 + 20;
             }
 
-            if (125 <= b2 && !(b2 > 128))
+            if (125 <= branchBVlan50 && !(branchBVlan50 > 128))
             {
-                b2 = b2 + 30;
+                branchBVlan50 = branchBVlan50 + 30;
             }
 
-            if (62 <= b2 && !(b2 > 64))
+            if (62 <= branchBVlan50 && !(branchBVlan50 > 64))
             {
-                b2 = b2 + 5;
+                branchBVlan50 = branchBVlan50 + 5;
             }
 
-            if (30 <= b2 && !(b2 > 32))
+            if (30 <= branchBVlan50 && !(branchBVlan50 > 32))
             {
-                b2 = b2 + 4;
+                branchBVlan50 = branchBVlan50 + 4;
             }
 
-            if (14 <= b2 && !(b2 > 16))
+            if (14 <= branchBVlan50 && !(branchBVlan50 > 16))
             {
-                b2 = b2 + 3;
+                branchBVlan50 = branchBVlan50 + 3;
             }
 
-            if (6 <= b2 && !(b2 > 8))
+            if (6 <= branchBVlan50 && !(branchBVlan50 > 8))
             {
-                b2 = b2 + 3;
+                branchBVlan50 = branchBVlan50 + 3;
             }
 
-            if (499 <= b3 && !(b3 > 512))
+            if (499 <= branchBVlan10 && !(branchBVlan10 > 512))
             {
-                b3 = b3 + 50;
+                branchBVlan10 = branchBVlan10 + 50;
             }
 
-            if (245 <= b3 && !(b3 > 257))
+            if (245 <= branchBVlan10 && !(branchBVlan10 > 257))
             {
-                b3 = b3 + 20;
+                branchBVlan10 = branchBVlan10 + 20;
             }
 
-            if (125 <= b3 && !(b3 > 128))
+            if (125 <= branchBVlan10 && !(branchBVlan10 > 128))
             {
-                b3 = b3 + 30;
+                branchBVlan10 = branchBVlan10 + 30;
             }
 
-            if (62 <= b3 && !(b3 > 64))
+            if (62 <= branchBVlan10 && !(branchBVlan10 > 64))
             {
-                b3 = b3 + 5;
+                branchBVlan10 = branchBVlan10 + 5;
             }
 
-            if (30 <= b3 && !(b3 > 32))
+            if (30 <= branchBVlan10 && !(branchBVlan10 > 32))
             {
-                b3 = b3 + 4;
+                branchBVlan10 = branchBVlan10 + 4;
             }
 
-            if (14 <= b3 && !(b3 > 16))
+            if (14 <= branchBVlan10 && !(branchBVlan10 > 16))
             {
-                b3 = b3 + 3;
+                branchBVlan10 = branchBVlan10 + 3;
             }
 
-            if (6 <= b3 && !(b3 > 8))
+            if (6 <= branchBVlan10 && !(branchBVlan10 > 8))
             {
-                b3 = b3 + 3;
+                branchBVlan10 = branchBVlan10 + 3;
             }
 
             // Each value stays 1 if no band below matches. The earlier raises keep every host
             // count out of the gaps between bands, so in practice a band always matches.
-            int q1 = 1; //
-            int q2 = 1; //q's and u's are checking that the generated network's subnet is correct
-            int q3 = 1; // for multi-tier networks
-            int q4 = 1; //
-            int q5 = 1;
-            int u1 = 1;
+            int hqThirdOctet = 1; //
+            int branchAThirdOctet = 1; //third octets and prefixes, checking that the generated
+            int branchBThirdOctet = 1; // network's subnet is correct for multi-tier networks
+            int hqPrefix = 1; //
+            int branchAPrefix = 1;
+            int branchBPrefix = 1;
 
             //multi-tier generated network subnet calculations
-            if (16 <= rnd2 && !(rnd2 > 31))
+            if (16 <= secondOctet && !(secondOctet > 31))
             {
                 lblNetworkPre.Text = "172.";
             }
@@ -503,98 +504,98 @@ namespace Telecom_Generate
             // HQ block size in third-octet steps: a /22 spans 4 steps, a /21 spans 8 and a /20
             // spans 16. The subnet's third octet is block × index. For example, 1500 hosts with
             // smallest 4 gives HQ at x.32.0/21, Branch A at x.24.0 and Branch B at x.16.0.
-            if (800 <= rnd3 && !(rnd3 > 1019))
+            if (800 <= hqHosts && !(hqHosts > 1019))
             {
-                q1 = 4 * smallest;
-                q2 = 4 * (smallest - 1);
-                q3 = 4 * (smallest - 2);
-                q4 = 22;
+                hqThirdOctet = 4 * smallest;
+                branchAThirdOctet = 4 * (smallest - 1);
+                branchBThirdOctet = 4 * (smallest - 2);
+                hqPrefix = 22;
             }
             // HQ values 1020..1024 and 2044..2048 fall between these bands. The raises earlier
             // always move them out, because 999..1024 and 1999..2048 become larger values.
-            if (1025 <= rnd3 && !(rnd3 > 2043))
+            if (1025 <= hqHosts && !(hqHosts > 2043))
             {
-                q1 = 8 * smallest;
-                q2 = 8 * (smallest - 1);
-                q3 = 8 * (smallest - 2);
-                q4 = 21;
+                hqThirdOctet = 8 * smallest;
+                branchAThirdOctet = 8 * (smallest - 1);
+                branchBThirdOctet = 8 * (smallest - 2);
+                hqPrefix = 21;
             }
             // The upper limit of 4001 covers the largest HQ draw of 3999 and the fixed Medium
             // value of 3500.
-            if (2049 <= rnd3 && !(rnd3 > 4001))
+            if (2049 <= hqHosts && !(hqHosts > 4001))
             {
-                q1 = 16 * smallest;
-                q2 = 16 * (smallest - 1);
-                q3 = 16 * (smallest - 2);
-                q4 = 20;
+                hqThirdOctet = 16 * smallest;
+                branchAThirdOctet = 16 * (smallest - 1);
+                branchBThirdOctet = 16 * (smallest - 2);
+                hqPrefix = 20;
             }
 
             // Branch A prefix. 400..510 needs /23, 512..1019 needs /22 and 1025..2043 needs /21.
             // The value 511 and the range 1020..1024 cannot occur because the earlier raises move
             // 499..512 and 999..1024 upward.
-            if (512 <= rnd4 && !(rnd4 > 1019))
+            if (512 <= branchAHosts && !(branchAHosts > 1019))
             {
-                q5 = 22;
+                branchAPrefix = 22;
             }
-            if (1025 <= rnd4 && !(rnd4 > 2043))
+            if (1025 <= branchAHosts && !(branchAHosts > 2043))
             {
-                q5 = 21;
+                branchAPrefix = 21;
             }
-            if (400 <= rnd4 && !(rnd4 > 510))
+            if (400 <= branchAHosts && !(branchAHosts > 510))
             {
-                q5 = 23;
+                branchAPrefix = 23;
             }
 
             // Branch B prefix. 150..254 needs /24, 256..508 needs /23 and 513..1019 needs /22. The
             // values 255 and 509..512 cannot occur because 245..257 and 499..512 were raised
             // earlier.
-            if (256 <= rnd5 && !(rnd5 > 508))
+            if (256 <= branchBHosts && !(branchBHosts > 508))
             {
-                u1 = 23;
+                branchBPrefix = 23;
             }
-            if (513 <= rnd5 && !(rnd5 > 1019))
+            if (513 <= branchBHosts && !(branchBHosts > 1019))
             {
-                u1 = 22;
+                branchBPrefix = 22;
             }
-            if (150 <= rnd5 && !(rnd5 > 254))
+            if (150 <= branchBHosts && !(branchBHosts > 254))
             {
-                u1 = 24;
+                branchBPrefix = 24;
             }
 
             //making labels rewrite with generated numbers
             label1.Text = "0.";
             label2.Text = "0";
             lblCIDR.Text = "/16";
-            lblNetwork.Text = Convert.ToString(rnd2) + ".";
+            lblNetwork.Text = Convert.ToString(secondOctet) + ".";
             // Branch A uses subnet smallest-1, Branch B uses smallest-2 and HQ uses smallest. The
-            // same indexes multiply into q2, q3 and q1, so these texts must change together with
-            // those products.
+            // same indexes multiply into branchAThirdOctet, branchBThirdOctet and hqThirdOctet, so
+            // these texts must change together with those products.
             lblBrASub.Text = "Use Subnet " + Convert.ToString(smallest - 1) + " from original";
             lblBrBSub.Text = "Use Subnet " + Convert.ToString(smallest - 2) + " from original";
             lblBrHQSub.Text = "Use Subnet " + Convert.ToString(smallest) + " from original";
-            lblBranchHQ.Text = "Total Hosts: " + Convert.ToString(rnd3);
-            lblBranchA.Text = "Total Hosts: " + Convert.ToString(rnd4);
-            lblBranchB.Text = "Total Hosts: " + Convert.ToString(rnd5);
+            lblBranchHQ.Text = "Total Hosts: " + Convert.ToString(hqHosts);
+            lblBranchA.Text = "Total Hosts: " + Convert.ToString(branchAHosts);
+            lblBranchB.Text = "Total Hosts: " + Convert.ToString(branchBHosts);
             // Vlan 10 shows the /4 size, Vlan 30 the /3 size and Vlan 50 the /2 size. Each label
             // is tied to a specific variable, so relabelling means swapping the variables too.
-            lblAVlan10.Text = "Vlan 10: " + Convert.ToString(a3);
-            lblAVlan30.Text = "Vlan 30: " + Convert.ToString(a1);
-            lblAVlan50.Text = "Vlan 50: " + Convert.ToString(a2);
-            lblBVlan10.Text = "Vlan 10: " + Convert.ToString(b3);
-            lblBVlan30.Text = "Vlan 30: " + Convert.ToString(b1);
-            lblBVlan50.Text = "Vlan 50: " + Convert.ToString(b2);
-            lblHQVlan10.Text = "Vlan 10: " + Convert.ToString(t3);
-            lblHQVlan30.Text = "Vlan 30: " + Convert.ToString(t1);
-            lblHQVlan50.Text = "Vlan 50: " + Convert.ToString(t2);
+            lblAVlan10.Text = "Vlan 10: " + Convert.ToString(branchAVlan10);
+            lblAVlan30.Text = "Vlan 30: " + Convert.ToString(branchAVlan30);
+            lblAVlan50.Text = "Vlan 50: " + Convert.ToString(branchAVlan50);
+            lblBVlan10.Text = "Vlan 10: " + Convert.ToString(branchBVlan10);
+            lblBVlan30.Text = "Vlan 30: " + Convert.ToString(branchBVlan30);
+            lblBVlan50.Text = "Vlan 50: " + Convert.ToString(branchBVlan50);
+            lblHQVlan10.Text = "Vlan 10: " + Convert.ToString(hqVlan10);
+            lblHQVlan30.Text = "Vlan 30: " + Convert.ToString(hqVlan30);
+            lblHQVlan50.Text = "Vlan 50: " + Convert.ToString(hqVlan50);
 
             // These three network IDs are written first for every mode. The 2-tier blocks below
             // overwrite them afterwards, so the order of these steps matters.
-            lblBrANet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(q2) +
-                             ".0 /" + Convert.ToString(q5);
-            lblHQNet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(q1) + ".0 /" +
-                            Convert.ToString(q4);
-            lblBrBNet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(q3) + ".0 /" +
-                             Convert.ToString(u1);
+            lblBrANet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(branchAThirdOctet) +
+                             ".0 /" + Convert.ToString(branchAPrefix);
+            lblHQNet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(hqThirdOctet) + ".0 /" +
+                            Convert.ToString(hqPrefix);
+            lblBrBNet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(branchBThirdOctet) + ".0 /" +
+                             Convert.ToString(branchBPrefix);
 
             // Generate shows these three overlays again, so each new layout starts with its
             // network IDs covered until the learner clicks.
@@ -667,9 +668,9 @@ namespace Telecom_Generate
 
             if (twoTier || mediumPreset) //2 tier or trial
             {
-                lblHQNet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(q1) + ".0 /30";
-                lblBrANet.Text = lblNetworkPre.Text + lblNetwork.Text + "192.0 /" + Convert.ToString(q5);
-                lblBrBNet.Text = lblNetworkPre.Text + lblNetwork.Text + "128.0 /" + Convert.ToString(u1);
+                lblHQNet.Text = lblNetworkPre.Text + lblNetwork.Text + Convert.ToString(hqThirdOctet) + ".0 /30";
+                lblBrANet.Text = lblNetworkPre.Text + lblNetwork.Text + "192.0 /" + Convert.ToString(branchAPrefix);
+                lblBrBNet.Text = lblNetworkPre.Text + lblNetwork.Text + "128.0 /" + Convert.ToString(branchBPrefix);
 
                 lblBranchHQ.Visible = false;
                 lblHQVlan10.Visible = false;
