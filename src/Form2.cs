@@ -109,39 +109,39 @@ namespace Telecom_Generate
             }
 
             //checking if CIDR is multiple of 3
-            if (999 <= hqHosts && !(hqHosts > 1024))
+            if (999 <= hqHosts && hqHosts <= 1024)
             {
                 hqHosts = hqHosts + 50;
             }
 
             // This check runs after the 1024 one. A value raised there reaches at most 1074, so it
             // can never fall into this band and be raised twice.
-            if (1999 <= hqHosts && !(hqHosts > 2048))
+            if (1999 <= hqHosts && hqHosts <= 2048)
             {
                 hqHosts = hqHosts + 50;
             }
 
             // As with HQ, the larger band is checked first. A value in 999..1024 rises to at most
             // 1074 and cannot then match 499..512.
-            if (999 <= branchAHosts && !(branchAHosts > 1024))
+            if (999 <= branchAHosts && branchAHosts <= 1024)
             {
                 branchAHosts = branchAHosts + 50;
             }
 
-            if (499 <= branchAHosts && !(branchAHosts > 512))
+            if (499 <= branchAHosts && branchAHosts <= 512)
             {
                 branchAHosts = branchAHosts + 50;
             }
 
             // Branch B's higher band is checked first. Its result of 549..562 lies above the
             // 245..257 band below, so only one of the two raises can apply.
-            if (499 <= branchBHosts && !(branchBHosts > 512))
+            if (499 <= branchBHosts && branchBHosts <= 512)
             {
                 branchBHosts = branchBHosts + 50;
             }
 
             // Raises 245..257 to 265..277, which moves the count clear of the 256 boundary.
-            if (245 <= branchBHosts && !(branchBHosts > 257))
+            if (245 <= branchBHosts && branchBHosts <= 257)
             {
                 branchBHosts = branchBHosts + 20;
             }
@@ -154,19 +154,19 @@ namespace Telecom_Generate
             // The raises run from the largest band to the smallest. Each raised value lands above
             // every later, smaller band, so a value is raised at most once. Reordering these
             // checks would break that.
-            if (499 <= branchAVlan30 && !(branchAVlan30 > 512))
+            if (499 <= branchAVlan30 && branchAVlan30 <= 512)
             {
                 branchAVlan30 = branchAVlan30 + 50;
             }
 
-            if (245 <= branchAVlan30 && !(branchAVlan30 > 257))
+            if (245 <= branchAVlan30 && branchAVlan30 <= 257)
             {
                 branchAVlan30 = branchAVlan30 + 20;
             }
 
             // Raises 125..128 by 30 to 155..158, which is still below the 245 band checked
             // earlier.
-            if (125 <= branchAVlan30 && !(branchAVlan30 > 128))
+            if (125 <= branchAVlan30 && branchAVlan30 <= 128)
 
             {
                 branchAVlan30 = branchAVlan30 + 30;
@@ -174,99 +174,99 @@ namespace Telecom_Generate
 
             // Raises 62..64 to 67..69. The gap between this band and the 125 band above means the
             // result cannot re-enter any band.
-            if (62 <= branchAVlan30 && !(branchAVlan30 > 64))
+            if (62 <= branchAVlan30 && branchAVlan30 <= 64)
             {
                 branchAVlan30 = branchAVlan30 + 5;
             }
 
             // Raises 30..32 to 34..36.
-            if (30 <= branchAVlan30 && !(branchAVlan30 > 32))
+            if (30 <= branchAVlan30 && branchAVlan30 <= 32)
             {
                 branchAVlan30 = branchAVlan30 + 4;
             }
 
             // Raises 14..16 to 17..19.
-            if (14 <= branchAVlan30 && !(branchAVlan30 > 16))
+            if (14 <= branchAVlan30 && branchAVlan30 <= 16)
             {
                 branchAVlan30 = branchAVlan30 + 3;
             }
 
             // Raises 6..8 to 9..11. Values under 6, including 0 from small host counts, are left
             // as they are.
-            if (6 <= branchAVlan30 && !(branchAVlan30 > 8))
+            if (6 <= branchAVlan30 && branchAVlan30 <= 8)
             {
                 branchAVlan30 = branchAVlan30 + 3;
             }
 
             // The same band-by-band raise as for branchAVlan30, applied to Vlan 50. The bands run
             // in descending order for the same reason.
-            if (499 <= branchAVlan50 && !(branchAVlan50 > 512))
+            if (499 <= branchAVlan50 && branchAVlan50 <= 512)
             {
                 branchAVlan50 = branchAVlan50 + 50;
             }
 
-            if (245 <= branchAVlan50 && !(branchAVlan50 > 257))
+            if (245 <= branchAVlan50 && branchAVlan50 <= 257)
             {
                 branchAVlan50 = branchAVlan50 + 20;
             }
 
-            if (125 <= branchAVlan50 && !(branchAVlan50 > 128))
+            if (125 <= branchAVlan50 && branchAVlan50 <= 128)
             {
                 branchAVlan50 = branchAVlan50 + 30;
             }
 
-            if (62 <= branchAVlan50 && !(branchAVlan50 > 64))
+            if (62 <= branchAVlan50 && branchAVlan50 <= 64)
             {
                 branchAVlan50 = branchAVlan50 + 5;
             }
 
-            if (30 <= branchAVlan50 && !(branchAVlan50 > 32))
+            if (30 <= branchAVlan50 && branchAVlan50 <= 32)
             {
                 branchAVlan50 = branchAVlan50 + 4;
             }
 
-            if (14 <= branchAVlan50 && !(branchAVlan50 > 16))
+            if (14 <= branchAVlan50 && branchAVlan50 <= 16)
             {
                 branchAVlan50 = branchAVlan50 + 3;
             }
 
-            if (6 <= branchAVlan50 && !(branchAVlan50 > 8))
+            if (6 <= branchAVlan50 && branchAVlan50 <= 8)
             {
                 branchAVlan50 = branchAVlan50 + 3;
             }
 
             // The same descending raises for Vlan 10, the smallest of the three sizes.
-            if (499 <= branchAVlan10 && !(branchAVlan10 > 512))
+            if (499 <= branchAVlan10 && branchAVlan10 <= 512)
             {
                 branchAVlan10 = branchAVlan10 + 50;
             }
 
-            if (245 <= branchAVlan10 && !(branchAVlan10 > 257))
+            if (245 <= branchAVlan10 && branchAVlan10 <= 257)
             {
                 branchAVlan10 = branchAVlan10 + 20;
             }
 
-            if (125 <= branchAVlan10 && !(branchAVlan10 > 128))
+            if (125 <= branchAVlan10 && branchAVlan10 <= 128)
             {
                 branchAVlan10 = branchAVlan10 + 30;
             }
 
-            if (62 <= branchAVlan10 && !(branchAVlan10 > 64))
+            if (62 <= branchAVlan10 && branchAVlan10 <= 64)
             {
                 branchAVlan10 = branchAVlan10 + 5;
             }
 
-            if (30 <= branchAVlan10 && !(branchAVlan10 > 32))
+            if (30 <= branchAVlan10 && branchAVlan10 <= 32)
             {
                 branchAVlan10 = branchAVlan10 + 4;
             }
 
-            if (14 <= branchAVlan10 && !(branchAVlan10 > 16))
+            if (14 <= branchAVlan10 && branchAVlan10 <= 16)
             {
                 branchAVlan10 = branchAVlan10 + 3;
             }
 
-            if (6 <= branchAVlan10 && !(branchAVlan10 > 8))
+            if (6 <= branchAVlan10 && branchAVlan10 <= 8)
             {
                 branchAVlan10 = branchAVlan10 + 3;
             }
@@ -280,94 +280,94 @@ namespace Telecom_Generate
             int hqVlan10 = hqVlan50 / 4;    //
             // hqVlan30 is only checked down to the 125 band. HQ has at least 800 hosts, so hqVlan30
             // is never below 266 and the smaller bands could never match.
-            if (999 <= hqVlan30 && !(hqVlan30 > 1024))
+            if (999 <= hqVlan30 && hqVlan30 <= 1024)
             {
                 hqVlan30 = hqVlan30 + 50;
             }
 
-            if (499 <= hqVlan30 && !(hqVlan30 > 512))
+            if (499 <= hqVlan30 && hqVlan30 <= 512)
             {
                 hqVlan30 = hqVlan30 + 50;
             }
 
-            if (245 <= hqVlan30 && !(hqVlan30 > 257))
+            if (245 <= hqVlan30 && hqVlan30 <= 257)
             {
                 hqVlan30 = hqVlan30 + 20;
             }
 
-            if (125 <= hqVlan30 && !(hqVlan30 > 128))
+            if (125 <= hqVlan30 && hqVlan30 <= 128)
             {
                 hqVlan30 = hqVlan30 + 30;
             }
 
             // hqVlan50 is at least 133, but its smaller bands are still listed to match the other
             // VLAN blocks.
-            if (499 <= hqVlan50 && !(hqVlan50 > 512))
+            if (499 <= hqVlan50 && hqVlan50 <= 512)
             {
                 hqVlan50 = hqVlan50 + 50;
             }
 
-            if (245 <= hqVlan50 && !(hqVlan50 > 257))
+            if (245 <= hqVlan50 && hqVlan50 <= 257)
             {
                 hqVlan50 = hqVlan50 + 20;
             }
 
-            if (125 <= hqVlan50 && !(hqVlan50 > 128))
+            if (125 <= hqVlan50 && hqVlan50 <= 128)
             {
                 hqVlan50 = hqVlan50 + 30;
             }
 
-            if (62 <= hqVlan50 && !(hqVlan50 > 64))
+            if (62 <= hqVlan50 && hqVlan50 <= 64)
             {
                 hqVlan50 = hqVlan50 + 5;
             }
 
-            if (30 <= hqVlan50 && !(hqVlan50 > 32))
+            if (30 <= hqVlan50 && hqVlan50 <= 32)
             {
                 hqVlan50 = hqVlan50 + 4;
             }
 
-            if (14 <= hqVlan50 && !(hqVlan50 > 16))
+            if (14 <= hqVlan50 && hqVlan50 <= 16)
             {
                 hqVlan50 = hqVlan50 + 3;
             }
 
-            if (6 <= hqVlan50 && !(hqVlan50 > 8))
+            if (6 <= hqVlan50 && hqVlan50 <= 8)
             {
                 hqVlan50 = hqVlan50 + 3;
             }
 
-            if (499 <= hqVlan10 && !(hqVlan10 > 512))
+            if (499 <= hqVlan10 && hqVlan10 <= 512)
             {
                 hqVlan10 = hqVlan10 + 50;
             }
 
-            if (245 <= hqVlan10 && !(hqVlan10 > 257))
+            if (245 <= hqVlan10 && hqVlan10 <= 257)
             {
                 hqVlan10 = hqVlan10 + 20;
             }
 
-            if (125 <= hqVlan10 && !(hqVlan10 > 128))
+            if (125 <= hqVlan10 && hqVlan10 <= 128)
             {
                 hqVlan10 = hqVlan10 + 30;
             }
 
-            if (62 <= hqVlan10 && !(hqVlan10 > 64))
+            if (62 <= hqVlan10 && hqVlan10 <= 64)
             {
                 hqVlan10 = hqVlan10 + 5;
             }
 
-            if (30 <= hqVlan10 && !(hqVlan10 > 32))
+            if (30 <= hqVlan10 && hqVlan10 <= 32)
             {
                 hqVlan10 = hqVlan10 + 4;
             }
 
-            if (14 <= hqVlan10 && !(hqVlan10 > 16))
+            if (14 <= hqVlan10 && hqVlan10 <= 16)
             {
                 hqVlan10 = hqVlan10 + 3;
             }
 
-            if (6 <= hqVlan10 && !(hqVlan10 > 8))
+            if (6 <= hqVlan10 && hqVlan10 <= 8)
             {
                 hqVlan10 = hqVlan10 + 3;
             }
@@ -377,107 +377,107 @@ namespace Telecom_Generate
             int branchBVlan30 = branchBHosts / 3;  //
             int branchBVlan50 = branchBVlan30 / 2;    // calculating Branch B subnets
             int branchBVlan10 = branchBVlan50 / 4;    //
-            if (499 <= branchBVlan30 && !(branchBVlan30 > 512))
+            if (499 <= branchBVlan30 && branchBVlan30 <= 512)
             {
                 branchBVlan30 = branchBVlan30 + 50;
             }
 
-            if (245 <= branchBVlan30 && !(branchBVlan30 > 257))
+            if (245 <= branchBVlan30 && branchBVlan30 <= 257)
             {
                 branchBVlan30 = branchBVlan30 + 20;
             }
 
-            if (125 <= branchBVlan30 && !(branchBVlan30 > 128))
+            if (125 <= branchBVlan30 && branchBVlan30 <= 128)
             {
                 branchBVlan30 = branchBVlan30 + 30;
             }
 
-            if (62 <= branchBVlan30 && !(branchBVlan30 > 64))
+            if (62 <= branchBVlan30 && branchBVlan30 <= 64)
             {
                 branchBVlan30 = branchBVlan30 + 5;
             }
 
-            if (30 <= branchBVlan30 && !(branchBVlan30 > 32))
+            if (30 <= branchBVlan30 && branchBVlan30 <= 32)
             {
                 branchBVlan30 = branchBVlan30 + 4;
             }
 
-            if (14 <= branchBVlan30 && !(branchBVlan30 > 16))
+            if (14 <= branchBVlan30 && branchBVlan30 <= 16)
             {
                 branchBVlan30 = branchBVlan30 + 3;
             }
 
-            if (6 <= branchBVlan30 && !(branchBVlan30 > 8))
+            if (6 <= branchBVlan30 && branchBVlan30 <= 8)
             {
                 branchBVlan30 = branchBVlan30 + 3;
             }
 
-            if (499 <= branchBVlan50 && !(branchBVlan50 > 512))
+            if (499 <= branchBVlan50 && branchBVlan50 <= 512)
             {
                 branchBVlan50 = branchBVlan50 + 50;
             }
 
-            if (245 <= branchBVlan50 && !(branchBVlan50 > 257))
+            if (245 <= branchBVlan50 && branchBVlan50 <= 257)
             {
                 branchBVlan50 = branchBVlan50 + 20;
             }
 
-            if (125 <= branchBVlan50 && !(branchBVlan50 > 128))
+            if (125 <= branchBVlan50 && branchBVlan50 <= 128)
             {
                 branchBVlan50 = branchBVlan50 + 30;
             }
 
-            if (62 <= branchBVlan50 && !(branchBVlan50 > 64))
+            if (62 <= branchBVlan50 && branchBVlan50 <= 64)
             {
                 branchBVlan50 = branchBVlan50 + 5;
             }
 
-            if (30 <= branchBVlan50 && !(branchBVlan50 > 32))
+            if (30 <= branchBVlan50 && branchBVlan50 <= 32)
             {
                 branchBVlan50 = branchBVlan50 + 4;
             }
 
-            if (14 <= branchBVlan50 && !(branchBVlan50 > 16))
+            if (14 <= branchBVlan50 && branchBVlan50 <= 16)
             {
                 branchBVlan50 = branchBVlan50 + 3;
             }
 
-            if (6 <= branchBVlan50 && !(branchBVlan50 > 8))
+            if (6 <= branchBVlan50 && branchBVlan50 <= 8)
             {
                 branchBVlan50 = branchBVlan50 + 3;
             }
 
-            if (499 <= branchBVlan10 && !(branchBVlan10 > 512))
+            if (499 <= branchBVlan10 && branchBVlan10 <= 512)
             {
                 branchBVlan10 = branchBVlan10 + 50;
             }
 
-            if (245 <= branchBVlan10 && !(branchBVlan10 > 257))
+            if (245 <= branchBVlan10 && branchBVlan10 <= 257)
             {
                 branchBVlan10 = branchBVlan10 + 20;
             }
 
-            if (125 <= branchBVlan10 && !(branchBVlan10 > 128))
+            if (125 <= branchBVlan10 && branchBVlan10 <= 128)
             {
                 branchBVlan10 = branchBVlan10 + 30;
             }
 
-            if (62 <= branchBVlan10 && !(branchBVlan10 > 64))
+            if (62 <= branchBVlan10 && branchBVlan10 <= 64)
             {
                 branchBVlan10 = branchBVlan10 + 5;
             }
 
-            if (30 <= branchBVlan10 && !(branchBVlan10 > 32))
+            if (30 <= branchBVlan10 && branchBVlan10 <= 32)
             {
                 branchBVlan10 = branchBVlan10 + 4;
             }
 
-            if (14 <= branchBVlan10 && !(branchBVlan10 > 16))
+            if (14 <= branchBVlan10 && branchBVlan10 <= 16)
             {
                 branchBVlan10 = branchBVlan10 + 3;
             }
 
-            if (6 <= branchBVlan10 && !(branchBVlan10 > 8))
+            if (6 <= branchBVlan10 && branchBVlan10 <= 8)
             {
                 branchBVlan10 = branchBVlan10 + 3;
             }
@@ -492,7 +492,7 @@ namespace Telecom_Generate
             int branchBPrefix = 1;
 
             //multi-tier generated network subnet calculations
-            if (16 <= secondOctet && !(secondOctet > 31))
+            if (16 <= secondOctet && secondOctet <= 31)
             {
                 lblNetworkPre.Text = "172.";
             }
@@ -504,7 +504,7 @@ namespace Telecom_Generate
             // HQ block size in third-octet steps: a /22 spans 4 steps, a /21 spans 8 and a /20
             // spans 16. The subnet's third octet is block × index. For example, 1500 hosts with
             // smallest 4 gives HQ at x.32.0/21, Branch A at x.24.0 and Branch B at x.16.0.
-            if (800 <= hqHosts && !(hqHosts > 1019))
+            if (800 <= hqHosts && hqHosts <= 1019)
             {
                 hqThirdOctet = 4 * smallest;
                 branchAThirdOctet = 4 * (smallest - 1);
@@ -513,7 +513,7 @@ namespace Telecom_Generate
             }
             // HQ values 1020..1024 and 2044..2048 fall between these bands. The raises earlier
             // always move them out, because 999..1024 and 1999..2048 become larger values.
-            if (1025 <= hqHosts && !(hqHosts > 2043))
+            if (1025 <= hqHosts && hqHosts <= 2043)
             {
                 hqThirdOctet = 8 * smallest;
                 branchAThirdOctet = 8 * (smallest - 1);
@@ -522,7 +522,7 @@ namespace Telecom_Generate
             }
             // The upper limit of 4001 covers the largest HQ draw of 3999 and the fixed Medium
             // value of 3500.
-            if (2049 <= hqHosts && !(hqHosts > 4001))
+            if (2049 <= hqHosts && hqHosts <= 4001)
             {
                 hqThirdOctet = 16 * smallest;
                 branchAThirdOctet = 16 * (smallest - 1);
@@ -533,15 +533,15 @@ namespace Telecom_Generate
             // Branch A prefix. 400..510 needs /23, 512..1019 needs /22 and 1025..2043 needs /21.
             // The value 511 and the range 1020..1024 cannot occur because the earlier raises move
             // 499..512 and 999..1024 upward.
-            if (512 <= branchAHosts && !(branchAHosts > 1019))
+            if (512 <= branchAHosts && branchAHosts <= 1019)
             {
                 branchAPrefix = 22;
             }
-            if (1025 <= branchAHosts && !(branchAHosts > 2043))
+            if (1025 <= branchAHosts && branchAHosts <= 2043)
             {
                 branchAPrefix = 21;
             }
-            if (400 <= branchAHosts && !(branchAHosts > 510))
+            if (400 <= branchAHosts && branchAHosts <= 510)
             {
                 branchAPrefix = 23;
             }
@@ -549,15 +549,15 @@ namespace Telecom_Generate
             // Branch B prefix. 150..254 needs /24, 256..508 needs /23 and 513..1019 needs /22. The
             // values 255 and 509..512 cannot occur because 245..257 and 499..512 were raised
             // earlier.
-            if (256 <= branchBHosts && !(branchBHosts > 508))
+            if (256 <= branchBHosts && branchBHosts <= 508)
             {
                 branchBPrefix = 23;
             }
-            if (513 <= branchBHosts && !(branchBHosts > 1019))
+            if (513 <= branchBHosts && branchBHosts <= 1019)
             {
                 branchBPrefix = 22;
             }
-            if (150 <= branchBHosts && !(branchBHosts > 254))
+            if (150 <= branchBHosts && branchBHosts <= 254)
             {
                 branchBPrefix = 24;
             }
